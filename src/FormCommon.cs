@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data;
-using NorleVo.Basic;
 using NorleVo.AlneLix;
 using System.Runtime.InteropServices;
 using System.Web.Security;

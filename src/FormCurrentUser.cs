@@ -1,7 +1,6 @@
 using System;
 
 using System.Windows.Forms;
-using IxsaZo.Facility;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -32,6 +31,13 @@ namespace NorleVo
         public static bool IsSOLVEVIA
         {
             get { return (MemberID == 100111); }
+        }
+        /// <summary>
+        /// 当前登录人是否为集团公司人员（用户类型 2）
+        /// </summary>
+        public static bool IsQHGD
+        {
+            get { return (UserType == 2); }
         }
         /// <summary>
         /// 当前登录用户名称

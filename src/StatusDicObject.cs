@@ -1,4 +1,4 @@
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 using System;
 using System.Data;
 using System.Linq;

@@ -1,0 +1,34 @@
+namespace NorleVo.AlneLix {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AlneLix.com/")]
+    public class CustomerServiceObject : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string serviceSNField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string ServiceSN {
+            get {
+                return this.serviceSNField;
+            }
+            set {
+                this.serviceSNField = value;
+                this.RaisePropertyChanged("ServiceSN");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,216 @@
+namespace NorleVo.AlneLix {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AlneLix.com/")]
+    public class PoHeadersObject : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string poSnField;
+        
+        private System.DateTime poDateField;
+        
+        private string vendorNameField;
+        
+        private string vendorAddressField;
+        
+        private string vendorContactPhoneField;
+        
+        private string vendorFaxField;
+        
+        private string vendorContactManField;
+        
+        private string termOfPaymentField;
+        
+        private string currencyField;
+        
+        private decimal taxRateField;
+        
+        private string compNameField;
+        
+        private string contactManField;
+        
+        private string compPhoneField;
+        
+        private string userNameField;
+        
+        private string remarkField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string PoSn {
+            get {
+                return this.poSnField;
+            }
+            set {
+                this.poSnField = value;
+                this.RaisePropertyChanged("PoSn");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime PoDate {
+            get {
+                return this.poDateField;
+            }
+            set {
+                this.poDateField = value;
+                this.RaisePropertyChanged("PoDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string VendorName {
+            get {
+                return this.vendorNameField;
+            }
+            set {
+                this.vendorNameField = value;
+                this.RaisePropertyChanged("VendorName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string VendorAddress {
+            get {
+                return this.vendorAddressField;
+            }
+            set {
+                this.vendorAddressField = value;
+                this.RaisePropertyChanged("VendorAddress");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string VendorContactPhone {
+            get {
+                return this.vendorContactPhoneField;
+            }
+            set {
+                this.vendorContactPhoneField = value;
+                this.RaisePropertyChanged("VendorContactPhone");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string VendorFax {
+            get {
+                return this.vendorFaxField;
+            }
+            set {
+                this.vendorFaxField = value;
+                this.RaisePropertyChanged("VendorFax");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string VendorContactMan {
+            get {
+                return this.vendorContactManField;
+            }
+            set {
+                this.vendorContactManField = value;
+                this.RaisePropertyChanged("VendorContactMan");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string TermOfPayment {
+            get {
+                return this.termOfPaymentField;
+            }
+            set {
+                this.termOfPaymentField = value;
+                this.RaisePropertyChanged("TermOfPayment");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string Currency {
+            get {
+                return this.currencyField;
+            }
+            set {
+                this.currencyField = value;
+                this.RaisePropertyChanged("Currency");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public decimal TaxRate {
+            get {
+                return this.taxRateField;
+            }
+            set {
+                this.taxRateField = value;
+                this.RaisePropertyChanged("TaxRate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string CompName {
+            get {
+                return this.compNameField;
+            }
+            set {
+                this.compNameField = value;
+                this.RaisePropertyChanged("CompName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string ContactMan {
+            get {
+                return this.contactManField;
+            }
+            set {
+                this.contactManField = value;
+                this.RaisePropertyChanged("ContactMan");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string CompPhone {
+            get {
+                return this.compPhoneField;
+            }
+            set {
+                this.compPhoneField = value;
+                this.RaisePropertyChanged("CompPhone");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+                this.RaisePropertyChanged("UserName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+                this.RaisePropertyChanged("Remark");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

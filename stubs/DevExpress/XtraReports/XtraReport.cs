@@ -1,0 +1,19 @@
+// Stand-in for DevExpress XtraReports (not the real library): a report keeps its layout text and its data source.
+using System.ComponentModel;
+using System.IO;
+
+namespace DevExpress.XtraReports.UI
+{
+    public class XtraReport : Component
+    {
+        /// <summary>The stored layout the report was loaded from.</summary>
+        public string LayoutText { get; set; } = "";
+        public object DataSource { get; set; }
+
+        public static XtraReport FromStream(Stream stream, bool loadState)
+        {
+            stream.Position = 0;
+            return new XtraReport { LayoutText = new StreamReader(stream).ReadToEnd() };
+        }
+    }
+}
