@@ -5,20 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Skins;
 using DevExpress.XtraBars;
-using re = NorleVo.Resource;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using ScSoft.Portal.Report;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraEditors;
 using System.Net.NetworkInformation;
-using ScSoft.Portal.Facilities;
 using System.Data.SqlClient;
-using NorleVo.DataAccess;
-using DevExpress.XtraCharts;
 using DevExpress.XtraBars.Ribbon;
 using LitJson;
-using AppUpdate;
 namespace NorleVo
 {
     public partial class Fm_Main:DevExpress.XtraBars.Ribbon.RibbonForm

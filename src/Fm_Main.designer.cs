@@ -232,6 +232,7 @@ namespace NorleVo
         private System.DateTime m_LastClick;
         public Fm_Popup_Alert fm_alert;
         public System.Threading.Thread m_thdOne;
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Clean up any resources being used.

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Utils;
 using IxsaZo.Portal.Facilities;
 using System;
 using System.Data;
@@ -10,7 +9,6 @@ using System.Reflection;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSpreadsheet.Commands;
 
 namespace NorleVo
 {

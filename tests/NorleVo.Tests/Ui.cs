@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace NorleVo.Tests
+{
+    /// <summary>Drives the program's forms as a user would: fills fields, clicks buttons, answers modal dialogs.</summary>
+    internal static class Ui
+    {
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Get<Button>(owner, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>While the returned timer runs, every message box is answered with the button named and its text recorded.</summary>
+        public static Timer AnswerMessages(List<string> texts, string button = "OK")
+        {
+            return Whenever(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                texts.Add(f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).FirstOrDefault(s => s != null && s != f.Text));
+                f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+        }
+
+        /// <summary>Once a shown form of type T is open, act on it (inside its modal loop if it was opened with ShowDialog).</summary>
+        public static Timer WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer t = null;
+            t = Whenever(f => f is T, f => { t.Stop(); act((T)f); });
+            return t;
+        }
+
+        private static Timer Whenever(Func<Form, bool> match, Action<Form> act)
+        {
+            HashSet<Form> done = new HashSet<Form>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x) && !done.Contains(x));
+                if (f == null) return;
+                done.Add(f);
+                act(f);
+            };
+            t.Start();
+            return t;
+        }
+
+        /// <summary>Logs in through the program's own login dialog; returns the message boxes it showed.</summary>
+        public static List<string> Login(string memberID, string loginName, string passWord)
+        {
+            FormCurrentUser.UserInfo = null;
+            List<string> texts = new List<string>();
+            using (Timer answer = AnswerMessages(texts))
+            using (Fm_Login login = new Fm_Login())
+            {
+                login.Show();
+                Get<Control>(login, "txt_MemberID").Text = memberID;
+                Get<Control>(login, "txt_LoginName").Text = loginName;
+                Get<Control>(login, "txt_PassWord").Text = passWord;
+                Click(login, "btnOK");
+                if (!FormCurrentUser.IsLogin) Xunit.Assert.True(login.Visible);
+            }
+            return texts;
+        }
+    }
+}
