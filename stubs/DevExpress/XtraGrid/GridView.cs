@@ -233,12 +233,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (writing || e.RowIndex < 0 || e.ColumnIndex < 0) return;
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
+                DataGridViewCheckBoxColumn box = grid.Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
+                if (column != null && box != null && box.DataPropertyName == "")
+                    Write(e.RowIndex, column.FieldName, Equals(grid[e.ColumnIndex, e.RowIndex].Value, true) ? box.TrueValue : box.FalseValue);
                 if (column != null) OnCellValueChanged(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
             };
             grid.CurrentCellDirtyStateChanged += delegate
             {
                 if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            // Mono's check box cell shows only bool values: a check column on another type is unbound, shown as
+            // bool (TrueValue = ticked) and written back as TrueValue/FalseValue.
+            grid.DataBindingComplete += delegate { ShowChecks(); };
             grid.Scroll += delegate { GridControl?.Footer.Invalidate(); };
             grid.ColumnWidthChanged += delegate { GridControl?.Footer.Invalidate(); };
             grid.ColumnDisplayIndexChanged += delegate { GridControl?.Footer.Invalidate(); };
@@ -289,7 +295,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     shown = new DataGridViewTextBoxColumn();
                 }
-                shown.DataPropertyName = column.FieldName;
+                shown.DataPropertyName = shown is DataGridViewCheckBoxColumn && type != null && type != typeof(bool) ? "" : column.FieldName;
                 shown.Name = column.Name ?? column.FieldName;
                 shown.Tag = column;
                 column.Shown = shown;
@@ -544,8 +550,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        void ShowChecks()
+        {
+            DataGridView grid = Grid;
+            if (grid == null) return;
+            writing = true;
+            foreach (DataGridViewColumn shown in grid.Columns)
+            {
+                DataGridViewCheckBoxColumn box = shown as DataGridViewCheckBoxColumn;
+                if (box == null || box.DataPropertyName != "") continue;
+                for (int i = 0; i < grid.Rows.Count && i < RowCount; i++)
+                    grid[box.Index, i].Value = Equals(GetRowCellValue(i, (GridColumn)box.Tag), box.TrueValue);
+            }
+            writing = false;
+        }
+
         void OnCellValueChanged(int rowHandle, GridColumn column, object value)
         {
+            if (!writing) ShowChecks();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             GridControl?.Footer.Invalidate();
         }
