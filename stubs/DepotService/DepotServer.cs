@@ -1,6 +1,10 @@
 // Stand-in for the DepotService web service (not the real service): the host on loopback, and the console program.
 using System;
+using System.Net;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 
@@ -19,7 +23,7 @@ namespace DepotService
             Url = "http://127.0.0.1:" + port + "/WebServer/DepotService.asmx";
             host = new ServiceHost(new Service(Store), new Uri(Url));
             BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
-            host.AddServiceEndpoint(typeof(IDepotService), binding, "");
+            host.AddServiceEndpoint(typeof(IDepotService), binding, "").EndpointBehaviors.Add(new CloseConnection());
             host.Open();
         }
 
@@ -32,6 +36,28 @@ namespace DepotService
         {
             host.Close();
         }
+    }
+
+    /// <summary>Answers every request with "Connection: close": Mono's listener at times stops reading a kept-alive
+    /// connection, and the client then waits for an answer that never comes.</summary>
+    internal class CloseConnection : IEndpointBehavior, IDispatchMessageInspector
+    {
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher dispatcher)
+        {
+            dispatcher.DispatchRuntime.MessageInspectors.Add(this);
+        }
+
+        public void BeforeSendReply(ref Message reply, object state)
+        {
+            HttpResponseMessageProperty http = new HttpResponseMessageProperty();
+            http.Headers[HttpResponseHeader.Connection] = "close";
+            reply.Properties[HttpResponseMessageProperty.Name] = http;
+        }
+
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext context) { return null; }
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection parameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime runtime) { }
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 
     public static class Program
