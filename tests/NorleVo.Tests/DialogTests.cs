@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -106,7 +107,8 @@ namespace NorleVo.Tests
             Run<Fm_About>("btn_About", f =>
             {
                 Assert.Equal(FormCommon.AppName, Ui.Get<Control>(f, "lbl_AppName").Text);
-                Assert.Contains(Application.ProductVersion, Ui.Get<Control>(f, "lbl_Version").Text);
+                string version = typeof(Fm_About).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+                Assert.Equal("版本：" + version, Ui.Get<Control>(f, "lbl_Version").Text);
                 Ui.Click(f, "btnOK");
             });
         }
