@@ -9,7 +9,9 @@ using NorleVo.AlneLix;
 
 namespace DepotService
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, Namespace = "http://AlneLix.com/")]
+    // Not on the opening thread's synchronization context: tests host the service in a process whose UI thread
+    // also calls it and waits.
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false, Namespace = "http://AlneLix.com/")]
     public class Service : IDepotService
     {
         private const string KEY = "YOUR_SIGN_KEY";
