@@ -50,12 +50,11 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    /// <summary>Settings of a text editor; when it belongs to a TextEdit, ReadOnly/PasswordChar/MaxLength are that box's own.</summary>
+    /// <summary>Settings of a text editor; when it belongs to a TextEdit, ReadOnly/PasswordChar are that box's own.</summary>
     public class RepositoryItemTextEdit : RepositoryItem
     {
         internal TextBox Owner;
         char passwordChar;
-        int maxLength;
 
         public string NullText { get; set; } = "";
 
@@ -69,13 +68,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return Owner != null ? Owner.PasswordChar : passwordChar; }
             set { passwordChar = value; if (Owner != null) Owner.PasswordChar = value; }
-        }
-
-        /// <summary>0 = no limit.</summary>
-        public int MaxLength
-        {
-            get { return maxLength; }
-            set { maxLength = value; if (Owner != null) Owner.MaxLength = value > 0 ? value : 32767; }
         }
     }
 

@@ -50,13 +50,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
 
-        public int PrevFocusedRowHandle { get; }
         public int FocusedRowHandle { get; }
     }
 }
@@ -388,9 +386,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             int now = FocusedRowHandle;
             if (now == lastFocused) return;
-            int previous = lastFocused;
             lastFocused = now;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, now));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(now));
         }
 
         /// <summary>Moves the DataGridView's current cell to the focused row.</summary>
@@ -570,11 +567,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!writing) ShowChecks();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             GridControl?.Footer.Invalidate();
-        }
-
-        public DataRow GetDataRow(int rowHandle)
-        {
-            return (Row(rowHandle) as DataRowView)?.Row;
         }
 
         /// <summary>The value in the current cell's editor (the cell's value when no editor is open).</summary>
