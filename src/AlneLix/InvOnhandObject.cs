@@ -9,6 +9,19 @@ namespace NorleVo.AlneLix {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AlneLix.com/")]
     public class InvOnhandObject : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private decimal avePriceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public decimal AvePrice {
+            get {
+                return this.avePriceField;
+            }
+            set {
+                this.avePriceField = value;
+                this.RaisePropertyChanged("AvePrice");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -1,5 +1,6 @@
 // Stand-in for the DepotService web service (not the real service): the host on loopback, and the console program.
 using System;
+using System.IO;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -14,6 +15,7 @@ namespace DepotService
     public class DepotServer
     {
         private readonly ServiceHost host;
+        private readonly HttpListener files = new HttpListener();
         public Store Store { get; }
         public string Url { get; }
 
@@ -25,6 +27,28 @@ namespace DepotService
             BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
             host.AddServiceEndpoint(typeof(IDepotService), binding, "").EndpointBehaviors.Add(new CloseConnection());
             host.Open();
+            files.Prefixes.Add("http://*:" + port + "/UpFiles/");
+            files.Start();
+            files.BeginGetContext(ServeFile, null);
+        }
+
+        /// <summary>GET /UpFiles/path: the file that UpLoadFile stored there; 404 when there is none.</summary>
+        private void ServeFile(IAsyncResult ar)
+        {
+            HttpListenerContext c;
+            try { c = files.EndGetContext(ar); }
+            catch (Exception) { return; }
+            files.BeginGetContext(ServeFile, null);
+            string relative = Uri.UnescapeDataString(c.Request.Url.AbsolutePath.Substring("/UpFiles/".Length));
+            string path = Path.Combine(Store.UpFilesDir, relative);
+            if (File.Exists(path))
+            {
+                byte[] bytes = File.ReadAllBytes(path);
+                c.Response.ContentLength64 = bytes.Length;
+                c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            }
+            else c.Response.StatusCode = 404;
+            c.Response.Close();
         }
 
         public static DepotServer Start(int port, string dataFile)
@@ -34,6 +58,7 @@ namespace DepotService
 
         public void Stop()
         {
+            files.Close();
             host.Close();
         }
     }

@@ -7,7 +7,7 @@ using NorleVo.AlneLix;
 namespace DepotService
 {
     [ServiceContract(Namespace = "http://AlneLix.com/")]
-    public interface IDepotService
+    public partial interface IDepotService
     {
         [OperationContract(Action = "http://AlneLix.com/UserLogin", ReplyAction = "*")]
         [XmlSerializerFormat(SupportFaults = true)]

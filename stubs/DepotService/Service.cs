@@ -1,6 +1,7 @@
 // Stand-in for the DepotService web service (not the real service): the operations, on the tables of the Store.
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Text;
@@ -12,7 +13,7 @@ namespace DepotService
     // Not on the opening thread's synchronization context: tests host the service in a process whose UI thread
     // also calls it and waits.
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false, Namespace = "http://AlneLix.com/")]
-    public class Service : IDepotService
+    public partial class Service : IDepotService
     {
         private const string KEY = "YOUR_SIGN_KEY";
         private readonly Store store;
@@ -60,6 +61,35 @@ namespace DepotService
             status = u == null ? "F" : "S";
             mesg = v == null ? "请求签名错误" : u == null ? "用户名或密码错误" : "";
             return u;
+        }
+
+        /// <summary>Refuses the call: status F with the message; returns 0.</summary>
+        private static int Refuse(out string x_return_status, out string x_return_mesg, string mesg)
+        {
+            x_return_status = "F";
+            x_return_mesg = mesg;
+            return 0;
+        }
+
+        /// <summary>The ids of a comma list such as "12,15,20".</summary>
+        private static List<int> Ids(string list)
+        {
+            List<int> ids = new List<int>();
+            foreach (string s in (list ?? "").Split(','))
+            {
+                int id;
+                if (int.TryParse(s.Trim(), out id)) ids.Add(id);
+            }
+            return ids;
+        }
+
+        /// <summary>Whether any of the row's columns named holds the keyword (an empty keyword matches every row).</summary>
+        private static bool Matches(DataRow r, string key, params string[] columns)
+        {
+            if (string.IsNullOrEmpty(key)) return true;
+            foreach (string c in columns)
+                if (r.Table.Columns.Contains(c) && r[c].ToString().IndexOf(key, System.StringComparison.OrdinalIgnoreCase) >= 0) return true;
+            return false;
         }
 
         public int UserLogin(out string P_UserName, out int P_UserType, out string x_return_status, out string x_return_mesg, int MemberID, string VerifyCode, string P_LoginName, string P_PassWord)
@@ -143,7 +173,8 @@ namespace DepotService
             return 1;
         }
 
-        /// <summary>Documents waiting for approval: no document tables exist yet, so none.</summary>
+        /// <summary>Documents submitted and waiting for approval (status 2), each with the approving form that its
+        /// ribbon names: purchase orders, receipts, outbound lists, stocktakes, transfers and sales orders.</summary>
         public DataTable SP_Get_Need_Exam(out string x_return_status, out string x_return_mesg, string UserInfo)
         {
             if (Caller(UserInfo, out x_return_status, out x_return_mesg) == null) return null;
@@ -157,7 +188,43 @@ namespace DepotService
             t.Columns.Add("Amount", typeof(decimal));
             t.Columns.Add("BillDate", typeof(System.DateTime));
             t.Columns.Add("FormName", typeof(string));
+            foreach (DataRow r in store.Rows("PoHeaders", x => Equals(x["Status"], 2)))
+            {
+                List<DataRow> lines = store.Rows("PoLines", x => Equals(x["PO_HEADER_ID"], r["PO_Header_ID"]));
+                t.Rows.Add(t.Rows.Count + 1, r["PO_Header_ID"], 1, "采购订单", r["PO_SN"], lines.Sum(x => x.Field<decimal?>("QUANTITY") ?? 0),
+                    lines.Sum(x => x.Field<decimal?>("AMOUNT") ?? 0), r["PO_Date"], "Fm_PO_Exam");
+            }
+            foreach (DataRow r in store.Rows("InvStorageList", x => Equals(x["Status"], 2)))
+            {
+                int type = r.Field<int?>("StorageTypeID") ?? 0;
+                bool order = Equals(r["HasOrder"], 1);
+                t.Rows.Add(t.Rows.Count + 1, r["StorageListID"], type, TypeName(type), r["StorageListSN"], r["Quantity"], r["Amount"], r["StorageDate"],
+                    type == 13 ? "Fm_Storage_Return" : type == 11 ? (order ? "Fm_Storage_PO_Exam" : "Fm_Storage_PO_No_Order_Exam") : "Fm_Storage_Other_Exam");
+            }
+            foreach (DataRow r in store.Rows("InvOutboundList", x => Equals(x["Status"], 2)))
+            {
+                int type = r.Field<int?>("OutboundTypeID") ?? 0;
+                bool order = Equals(r["HasOrder"], 1);
+                t.Rows.Add(t.Rows.Count + 1, r["OutboundListID"], type, TypeName(type), r["OutboundListSN"], r["Quantity"], r["Amount"], r["OutboundDate"],
+                    type == 31 ? (order ? "Fm_Outbound_Sale_HasOrder_Exam" : "Fm_Outbound_Sale_Exam") : type == 32 ? "Fm_Outbound_Use_Exam" : type == 33 ? "Fm_Outbound_Return" : "Fm_Outbound_Other_Exam");
+            }
+            foreach (DataRow r in store.Rows("InvCheck", x => Equals(x["Status"], 2)))
+                t.Rows.Add(t.Rows.Count + 1, r["CheckID"], 0, "盘点单", r["CheckCode"], store.Rows("InvCheckDetail", x => Equals(x["CheckID"], r["CheckID"])).Sum(x => x.Field<decimal?>("Quantity") ?? 0), 0m, r["CheckDate"], "Fm_Check_Exam");
+            foreach (DataRow r in store.Rows("InvMove", x => Equals(x["Status"], 2)))
+                t.Rows.Add(t.Rows.Count + 1, r["MoveID"], 0, "调拨单", r["MoveSN"], store.Rows("InvMoveDetail", x => Equals(x["MoveID"], r["MoveID"])).Sum(x => x.Field<decimal?>("Quantity") ?? 0), 0m, r["MoveDate"], "Fm_Move_Exam");
+            foreach (DataRow r in store.Rows("TbOrderInfo", x => Equals(x["Status"], 2)))
+            {
+                List<DataRow> lines = store.Rows("TbOrderGoods", x => Equals(x["OrderID"], r["OrderID"]));
+                t.Rows.Add(t.Rows.Count + 1, r["OrderID"], 0, "销售订单", r["OrderSN"], lines.Sum(x => x.Field<decimal?>("Quantity") ?? 0), lines.Sum(x => x.Field<decimal?>("Amount") ?? 0), r["OrderDate"], "Fm_SaleOrder_Exam");
+            }
             return t;
+        }
+
+        /// <summary>The name of a receipt or outbound type (InvTransactionType).</summary>
+        private string TypeName(int type)
+        {
+            DataRow r = store.Find("InvTransactionType", x => Equals(x["TransactionTypeID"], type));
+            return r == null ? "" : r["TransactionTypeName"].ToString();
         }
 
         public CompanyInfoObject CompanyInfoGeByID(out string x_return_status, out string x_return_mesg, string UserInfo, int CompanyID)
