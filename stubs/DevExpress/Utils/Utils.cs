@@ -1,4 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (not the real library): DevExpress.Utils and DevExpress.Data pieces the project sets.
+using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.StandIn;
 
 namespace DevExpress.Utils
@@ -8,6 +10,17 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
 
     public enum FormatType { None, Numeric, DateTime }
+
+    public enum GroupElementLocation { Default, AfterText }
+
+    public enum Locations { Default, Left, Top }
+
+    public class KeyShortcut
+    {
+        public KeyShortcut(Keys key)
+        {
+        }
+    }
 
     /// <summary>Display format of a column: FormatString is a .NET format ("0.##", "yyyy-MM-dd" or "{0:0.##}").</summary>
     public class FormatInfo
@@ -19,6 +32,8 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         public bool UseTextOptions { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -30,6 +45,11 @@ namespace DevExpress.Utils
     {
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        public Color BackColor { get; set; }
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject
+    {
     }
 
     public class ToolTipTitleItem
@@ -50,4 +70,10 @@ namespace DevExpress.Utils
 namespace DevExpress.Data
 {
     public enum SummaryItemType { None, Sum }
+
+    /// <summary>Bound: the column shows its data field; the others mark a column whose values come from the grid.</summary>
+    public enum UnboundColumnType { Bound, Object, DateTime, Decimal }
+
+    /// <summary>A callback of an asynchronous data operation (GridView.LocateByValue takes them; the stand-in is synchronous).</summary>
+    public delegate void OperationCompleted(object result);
 }

@@ -2,10 +2,32 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
+    public enum ImageLocation { Default, MiddleCenter }
+
+    public enum SplitFixedPanel { Panel1, Panel2 }
+
+    public enum FormatCondition { None, Equal }
+
+    public class FormatConditionRuleBase
+    {
+    }
+
+    /// <summary>A grid format rule's condition: the column's value equals Value1; PredefinedName names the look
+    /// ("... Red Text", "Green Bold Text": colour and weight are taken from the name).</summary>
+    public class FormatConditionRuleValue : FormatConditionRuleBase
+    {
+        public FormatCondition Condition { get; set; }
+        public string Expression { get; set; }
+        public string PredefinedName { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+    }
+
     public class XtraForm : Form
     {
     }
@@ -29,9 +51,24 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A check box (also the grid's in-cell check editor); EditValue is Properties.ValueChecked/ValueUnchecked (true/false when unset).</summary>
     public class CheckEdit : CheckBox
     {
-        public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+        public CheckEdit() : this(new RepositoryItemCheckEdit())
+        {
+        }
+
+        internal CheckEdit(RepositoryItemCheckEdit properties)
+        {
+            Properties = properties;
+        }
+
+        public RepositoryItemCheckEdit Properties { get; }
+
+        public object EditValue
+        {
+            get { return Checked ? Properties.ValueChecked ?? true : Properties.ValueUnchecked ?? false; }
+        }
     }
 
     /// <summary>A TextBox whose EditValue is the value last set (or the text typed); setting EditValue or Text
@@ -52,6 +89,10 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemTextEdit Properties { get; }
+        /// <summary>The LayoutControl hosting the editor (kept, no effect).</summary>
+        public object StyleController { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
 
         public event EventHandler EditValueChanged;
 
@@ -60,13 +101,43 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
+                value = CoerceValue(value);
                 if (Equals(editValue, value)) return;
                 editValue = value;
-                settingText = true;
-                try { Text = value == null ? "" : value.ToString(); }
-                finally { settingText = false; }
+                ShowText(FormatValue(value));
                 OnEditValueChanged(EventArgs.Empty);
             }
+        }
+
+        /// <summary>The value an editor of this kind keeps for a value set in code.</summary>
+        internal virtual object CoerceValue(object value)
+        {
+            return value;
+        }
+
+        /// <summary>The text shown for a value.</summary>
+        internal virtual string FormatValue(object value)
+        {
+            return value == null ? "" : value.ToString();
+        }
+
+        /// <summary>The value of a typed text.</summary>
+        internal virtual object ParseText(string text)
+        {
+            return text;
+        }
+
+        /// <summary>Called when Properties change (buttons, lookup source, text style).</summary>
+        internal virtual void OnPropertiesChanged()
+        {
+        }
+
+        /// <summary>Shows a text without taking it as typed.</summary>
+        internal void ShowText(string text)
+        {
+            settingText = true;
+            try { Text = text; }
+            finally { settingText = false; }
         }
 
         protected virtual void OnEditValueChanged(EventArgs e)
@@ -78,7 +149,9 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             if (settingText) return;
-            editValue = Text;
+            object value = ParseText(Text);
+            if (Equals(value, editValue)) return;
+            editValue = value;
             OnEditValueChanged(EventArgs.Empty);
         }
     }
@@ -95,6 +168,73 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties
         {
             get { return (RepositoryItemMemoEdit)base.Properties; }
+        }
+    }
+
+    /// <summary>A SplitContainer; Horizontal = side by side, SplitterPosition = the size of the FixedPanel (kept on resize).</summary>
+    public class SplitContainerControl : SplitContainer
+    {
+        int splitterPosition = -1;
+        SplitFixedPanel fixedPanel;
+        bool applying;
+
+        public SplitContainerControl()
+        {
+            base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            SplitterMoved += OnMoved;
+        }
+
+        public new SplitFixedPanel FixedPanel
+        {
+            get { return fixedPanel; }
+            set
+            {
+                fixedPanel = value;
+                base.FixedPanel = value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.Panel1;
+                ApplySplitter();
+            }
+        }
+
+        public bool Horizontal
+        {
+            get { return Orientation == Orientation.Vertical; }
+            set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; ApplySplitter(); }
+        }
+
+        public int SplitterPosition
+        {
+            get { return splitterPosition; }
+            set { splitterPosition = value; ApplySplitter(); }
+        }
+
+        int Length
+        {
+            get { return Horizontal ? Width : Height; }
+        }
+
+        void ApplySplitter()
+        {
+            int length = Length;
+            if (splitterPosition < 0 || length <= SplitterWidth + Panel1MinSize + Panel2MinSize) return;
+            int distance = fixedPanel == SplitFixedPanel.Panel2 ? length - splitterPosition - SplitterWidth : splitterPosition;
+            distance = Math.Max(Panel1MinSize, Math.Min(distance, length - Panel2MinSize - SplitterWidth));
+            if (distance == SplitterDistance) return;
+            applying = true;
+            try { SplitterDistance = distance; }
+            catch (Exception e) when (e is ArgumentException || e is InvalidOperationException) { }
+            finally { applying = false; }
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            ApplySplitter();
+        }
+
+        void OnMoved(object sender, SplitterEventArgs e)
+        {
+            if (applying || splitterPosition < 0) return;
+            splitterPosition = fixedPanel == SplitFixedPanel.Panel2 ? Length - SplitterDistance - SplitterWidth : SplitterDistance;
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress WinForms suite (not the real library): grid columns; a view shows each as a DataGridView column.
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.StandIn;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -16,6 +17,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public bool AllowMove { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;
+        public bool FixedWidth { get; set; }
 
         public bool AllowEdit
         {
@@ -36,11 +38,17 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+    }
+
     /// <summary>A column bound to FieldName. Visible/VisibleIndex: a visible column has VisibleIndex &gt;= 0 (the display
     /// order), a hidden one -1; a new column is hidden.</summary>
     public class GridColumn : Component
     {
-        string fieldName = "", caption = "";
+        string fieldName = "", caption = "", unboundExpression = "";
+        UnboundColumnType unboundType;
         bool visible;
         int visibleIndex = -1, width = 75;
         RepositoryItem columnEdit;
@@ -48,6 +56,8 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The DataGridView column that shows this column (set by the view).</summary>
         internal DataGridViewColumn Shown;
         internal bool BoundReadOnly, IsDate;
+        /// <summary>The column's values are not a field of the rows (its field is missing, or it has an UnboundExpression).</summary>
+        internal bool Unbound;
 
         public GridColumn()
         {
@@ -57,6 +67,8 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public OptionsColumn OptionsColumn { get; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
 
@@ -88,6 +100,20 @@ namespace DevExpress.XtraGrid.Columns
         {
             get { return visibleIndex; }
             set { visibleIndex = value < 0 ? -1 : value; visible = value >= 0; Changed(false); }
+        }
+
+        /// <summary>A computed column: an expression over the row's fields, e.g. "[QUANTITY] * [UNIT_PRICE]".</summary>
+        public string UnboundExpression
+        {
+            get { return unboundExpression; }
+            set { unboundExpression = value ?? ""; Changed(true); }
+        }
+
+        /// <summary>The type of an unbound column's values (a column whose field the rows lack is unbound whatever this says).</summary>
+        public UnboundColumnType UnboundType
+        {
+            get { return unboundType; }
+            set { unboundType = value; Changed(true); }
         }
 
         public int Width

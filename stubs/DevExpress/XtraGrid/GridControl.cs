@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.StandIn;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -78,6 +79,20 @@ namespace DevExpress.XtraGrid
     }
 
     public class ViewRepositoryCollection : StandInCollection<BaseView>
+    {
+    }
+
+    /// <summary>A view's conditional format (GridView applies FormatConditionRuleValue rules of kind Equal).</summary>
+    public class GridFormatRule
+    {
+        public bool ApplyToRow { get; set; }
+        public GridColumn Column { get; set; }
+        public GridColumn ColumnApplyTo { get; set; }
+        public string Name { get; set; }
+        public FormatConditionRuleBase Rule { get; set; }
+    }
+
+    public class GridFormatRuleCollection : StandInCollection<GridFormatRule>
     {
     }
 

@@ -2,7 +2,6 @@
 // of the bound list (a DataTable's DefaultView, a DataView or an IList) in their shown order; the focused row is the
 // position of the grid's CurrencyManager, kept in step with the hosted DataGridView's current row.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -10,6 +9,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
+using DevExpress.StandIn;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -44,6 +44,27 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public object Value { get; }
+    }
+
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
+    /// <summary>Asks for an unbound column's value of a row: set Value (Row is the row, a DataRowView for a DataTable).</summary>
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+        public CustomColumnDataEventArgs(GridColumn column, object row, object value)
+        {
+            Column = column;
+            Row = row;
+            Value = value;
+        }
+
+        public GridColumn Column { get; }
+        public bool IsGetData
+        {
+            get { return true; }
+        }
+        public object Row { get; }
+        public object Value { get; set; }
     }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -126,7 +147,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public class GridView : BaseView
+    public partial class GridView : BaseView
     {
         const int Invalid = GridControl.InvalidRowHandle;
         CurrencyManager manager;
@@ -233,13 +254,25 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
                 DataGridViewCheckBoxColumn box = grid.Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
                 if (column != null && box != null && box.DataPropertyName == "")
-                    Write(e.RowIndex, column.FieldName, Equals(grid[e.ColumnIndex, e.RowIndex].Value, true) ? box.TrueValue : box.FalseValue);
+                {
+                    object tick = Equals(grid[e.ColumnIndex, e.RowIndex].Value, true) ? box.TrueValue : box.FalseValue;
+                    if (Equals(GetRowCellValue(e.RowIndex, column), tick)) return; // Mono commits a tick twice
+                    Write(e.RowIndex, column.FieldName, tick);
+                }
+                else if (column != null && column.Unbound)
+                {
+                    object value = grid[e.ColumnIndex, e.RowIndex].Value;
+                    object old = GetRowCellValue(e.RowIndex, column);
+                    if (StandInData.SameValue(old, value) || (Convert.ToString(old) == "" && Convert.ToString(value) == "")) return;
+                    Write(e.RowIndex, column.FieldName, value);
+                }
                 if (column != null) OnCellValueChanged(e.RowIndex, column, GetRowCellValue(e.RowIndex, column));
             };
-            grid.CurrentCellDirtyStateChanged += delegate
-            {
-                if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            };
+            // A check cell's tick is written at once: .NET marks the cell dirty; Mono only toggles the edited value
+            // before CellContentClick.
+            grid.CurrentCellDirtyStateChanged += delegate { if (grid.IsCurrentCellDirty) CommitCheck(grid); };
+            grid.CellContentClick += delegate { CommitCheck(grid); };
+            HookCells(grid);
             // Mono's check box cell shows only bool values: a check column on another type is unbound, shown as
             // bool (TrueValue = ticked) and written back as TrueValue/FalseValue.
             grid.DataBindingComplete += delegate { ShowChecks(); };
@@ -289,11 +322,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                     }
                     shown = box;
                 }
+                else if (column.ColumnEdit is RepositoryItemPictureEdit || column.ColumnEdit is RepositoryItemImageEdit)
+                {
+                    shown = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
+                    shown.DefaultCellStyle.NullValue = null;
+                }
                 else
                 {
                     shown = new DataGridViewTextBoxColumn();
                 }
-                shown.DataPropertyName = shown is DataGridViewCheckBoxColumn && type != null && type != typeof(bool) ? "" : column.FieldName;
+                column.Unbound = column.UnboundExpression != "" || (fields != null && field == null);
+                shown.DataPropertyName = column.Unbound || (shown is DataGridViewCheckBoxColumn && type != null && type != typeof(bool)) ? "" : column.FieldName;
                 shown.Name = column.Name ?? column.FieldName;
                 shown.Tag = column;
                 column.Shown = shown;
@@ -340,7 +379,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     shown.FillWeight = column.Width;
                     shown.Width = column.Width;
                 }
-                shown.ReadOnly = column.BoundReadOnly || !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
+                shown.ReadOnly = column.BoundReadOnly || !Editable(column) || CellLocked(column);
                 shown.DefaultCellStyle.Format = column.CellFormat();
                 if (shown is DataGridViewTextBoxColumn)
                     shown.SortMode = column.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
@@ -459,27 +498,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The first row from startRowHandle on whose column value equals value (numbers by value); negative if none.</summary>
-        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        public int LocateByValue(int startRowHandle, GridColumn column, object value, params OperationCompleted[] completed)
         {
             if (column == null) return Invalid;
             for (int i = Math.Max(0, startRowHandle); i < RowCount; i++)
-                if (SameValue(GetRowCellValue(i, column), value)) return i;
+                if (StandInData.SameValue(GetRowCellValue(i, column), value)) return i;
             return Invalid;
-        }
-
-        static bool SameValue(object a, object b)
-        {
-            if (a is DBNull) a = null;
-            if (b is DBNull) b = null;
-            if (a == null || b == null) return a == null && b == null;
-            if (a.Equals(b)) return true;
-            if (IsNumber(a) && IsNumber(b)) return Convert.ToDecimal(a) == Convert.ToDecimal(b);
-            return Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
-        }
-
-        static bool IsNumber(object v)
-        {
-            return v is int || v is long || v is short || v is byte || v is decimal || v is double || v is float || v is uint || v is ulong || v is ushort || v is sbyte;
         }
 
         #endregion
@@ -491,11 +515,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             return manager != null && rowHandle >= 0 && rowHandle < manager.Count ? manager.List[rowHandle] : null;
         }
 
-        /// <summary>The value of any field of the row (also fields without a column); DBNull for a database null.</summary>
+        /// <summary>The value of any field of the row (also fields without a column); DBNull for a database null.
+        /// An unbound column's value is computed (UnboundExpression), asked for (CustomUnboundColumnData) or the one last set.</summary>
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             object row = Row(rowHandle);
             if (row == null || fieldName == null) return null;
+            GridColumn column = Columns[fieldName];
+            if (column != null && column.Unbound) return UnboundValue(rowHandle, row, column);
             DataRowView rowView = row as DataRowView;
             if (rowView != null) return rowView.Row.Table.Columns.Contains(fieldName) ? rowView[fieldName] : null;
             PropertyDescriptor field = TypeDescriptor.GetProperties(row).Find(fieldName, true);
@@ -524,6 +551,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             object row = Row(rowHandle);
             if (row == null || fieldName == null) return false;
+            GridColumn column = Columns[fieldName];
+            if (column != null && column.Unbound)
+            {
+                if (column.UnboundExpression != "") return false;
+                StoreUnbound(row, fieldName, value);
+                Grid?.InvalidateRow(rowHandle);
+                return true;
+            }
             writing = true;
             try
             {
@@ -557,7 +592,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewCheckBoxColumn box = shown as DataGridViewCheckBoxColumn;
                 if (box == null || box.DataPropertyName != "") continue;
                 for (int i = 0; i < grid.Rows.Count && i < RowCount; i++)
-                    grid[box.Index, i].Value = Equals(GetRowCellValue(i, (GridColumn)box.Tag), box.TrueValue);
+                    if (!(grid.IsCurrentCellDirty && grid.CurrentCell == grid[box.Index, i]))
+                        grid[box.Index, i].Value = Equals(GetRowCellValue(i, (GridColumn)box.Tag), box.TrueValue);
             }
             writing = false;
         }
@@ -574,6 +610,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
+                if (picking) return picked;
                 DataGridView grid = Grid;
                 DataGridViewCell cell = grid?.CurrentCell;
                 if (cell == null) return null;
