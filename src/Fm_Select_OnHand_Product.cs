@@ -6,9 +6,6 @@ using System.Data.SqlClient;
 
 using IxsaZo.Portal;
 using IxsaZo.Portal.Facilities;
-using IxsaZo.Portal.Collections;
-using IxsaZo.Portal.Components;
-using IxsaZo.Portal.Services.Contracts;
 
 namespace NorleVo
 {

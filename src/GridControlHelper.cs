@@ -21,6 +21,22 @@ namespace NorleVo
         }
 
         /// <summary>
+        /// 行指示器中显示行号
+        /// </summary>
+        public static void SetRowIndicator(GridView gv)
+        {
+            gv.IndicatorWidth = 40;
+        }
+
+        /// <summary>
+        /// 表格的显示文字：不显示分组栏的拖放提示
+        /// </summary>
+        public static void SetGridDisplayText(GridView gv)
+        {
+            gv.OptionsView.ShowGroupPanel = false;
+        }
+
+        /// <summary>
         /// 当前行的ID（第一列的值），没有当前行时为 0
         /// </summary>
         public static int GetID(GridView gv)

@@ -25,6 +25,9 @@ namespace NorleVo
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Mono's HTTP client posts its continuations to the UI thread's synchronization context, which a
+            // blocking service call never lets run: without one they complete on pool threads.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             BonusSkins.Register();
             SkinManager.EnableFormSkins();

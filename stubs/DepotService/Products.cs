@@ -1,5 +1,5 @@
-// Stand-in for the DepotService web service (not the real service): the product catalogue, on-hand stock and BOM reads
-// that the pickers and editors of several parts share.
+// Stand-in for the DepotService web service (not the real service): the product catalogue (units, sorts, products,
+// batches), on-hand stock and BOM reads that the pickers and editors of several parts share.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -62,10 +62,26 @@ namespace DepotService
         [OperationContract(Action = "http://AlneLix.com/ProBomDetailGetByBomIDForOut", ReplyAction = "*")]
         [XmlSerializerFormat(SupportFaults = true)]
         DataTable ProBomDetailGetByBomIDForOut(out string x_return_status, out string x_return_mesg, string UserInfo, int BomID, int Quantity);
+        [OperationContract(Action = "http://AlneLix.com/InvGoodsUnitGetList", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        DataTable InvGoodsUnitGetList(out string x_return_status, out string x_return_mesg, string UserInfo);
+
+        [OperationContract(Action = "http://AlneLix.com/InvBatchGetList", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        DataTable InvBatchGetList(out string x_return_status, out string x_return_mesg, string UserInfo, int ProductID);
+
+        [OperationContract(Action = "http://AlneLix.com/InvBatchEdit", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        int InvBatchEdit(out string x_return_status, out string x_return_mesg, string UserInfo, InvBatchObject ibo);
     }
 
     public partial class Service
     {
+        public DataTable InvGoodsUnitGetList(out string x_return_status, out string x_return_mesg, string UserInfo)
+        {
+            return List(UserInfo, out x_return_status, out x_return_mesg, "InvGoodsUnit");
+        }
+
         /// <summary>The product sorts as a flat tree (SortID, ParentSortID), with the tree's ID and ImageIndex columns.</summary>
         public DataTable ProductSortGetListAll(out string x_return_status, out string x_return_mesg, string UserInfo)
         {
@@ -245,6 +261,29 @@ namespace DepotService
             decimal quantity = rows.Sum(r => r.Field<decimal?>("Quantity") ?? 0);
             decimal value = rows.Sum(r => (r.Field<decimal?>("Quantity") ?? 0) * (r.Field<decimal?>("AvePrice") ?? 0));
             return new InvOnhandObject { AvePrice = quantity != 0 ? Math.Round(value / quantity, 4) : rows.Select(r => r.Field<decimal?>("AvePrice") ?? 0).FirstOrDefault() };
+        }
+
+        /// <summary>The batches of the product, the newest first.</summary>
+        public DataTable InvBatchGetList(out string x_return_status, out string x_return_mesg, string UserInfo, int ProductID)
+        {
+            if (Caller(UserInfo, out x_return_status, out x_return_mesg) == null) return null;
+            return store.Copy("InvBatch", store.Rows("InvBatch", r => Equals(r["ProductID"], ProductID)).OrderByDescending(r => r["BatchID"]));
+        }
+
+        /// <summary>Adds the batch (BatchID 0; its number must be new for the product) or updates it; returns the BatchID.</summary>
+        public int InvBatchEdit(out string x_return_status, out string x_return_mesg, string UserInfo, InvBatchObject ibo)
+        {
+            if (Caller(UserInfo, out x_return_status, out x_return_mesg) == null) return 0;
+            if (string.IsNullOrWhiteSpace(ibo.BatchNo)) return Refuse(out x_return_status, out x_return_mesg, "批次号不能为空");
+            if (store.Find("InvBatch", r => Equals(r["ProductID"], ibo.ProductID) && Equals(r["BatchNo"], ibo.BatchNo) && !Equals(r["BatchID"], ibo.BatchID)) != null)
+                return Refuse(out x_return_status, out x_return_mesg, "批次号已存在");
+            DataRow b = ibo.BatchID == 0 ? store.Insert("InvBatch", "BatchID") : store.Find("InvBatch", r => Equals(r["BatchID"], ibo.BatchID));
+            if (b == null) return Refuse(out x_return_status, out x_return_mesg, "批次不存在");
+            int id = (int)b["BatchID"];
+            Store.Fill(b, ibo);
+            b["BatchID"] = id;
+            store.Save();
+            return id;
         }
 
         /// <summary>The BOMs whose name or product holds the keyword, with the product's code, name and spec.</summary>

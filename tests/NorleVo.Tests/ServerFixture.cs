@@ -22,6 +22,8 @@ namespace NorleVo.Tests
 
         public ServerFixture()
         {
+            // As Program.Main: the service calls must not wait on the UI thread's synchronization context.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             Directory.CreateDirectory(dir);
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();

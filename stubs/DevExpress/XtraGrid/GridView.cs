@@ -173,6 +173,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsBehavior OptionsBehavior { get; }
         public GridOptionsSelection OptionsSelection { get; }
         public GridOptionsView OptionsView { get; }
+        /// <summary>Above 0: the row headers are this wide and show the row numbers.</summary>
+        public int IndicatorWidth { get; set; }
 
         /// <summary>After a user edit and after SetRowCellValue.</summary>
         public event CellValueChangedEventHandler CellValueChanged;
@@ -248,6 +250,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
             grid.KeyUp += (s, e) => KeyUp?.Invoke(this, e);
+            grid.RowPostPaint += (s, e) =>
+            {
+                if (IndicatorWidth <= 0) return;
+                grid.RowHeadersWidth = IndicatorWidth;
+                TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), grid.Font,
+                    new System.Drawing.Rectangle(e.RowBounds.Left, e.RowBounds.Top, IndicatorWidth, e.RowBounds.Height), grid.RowHeadersDefaultCellStyle.ForeColor);
+            };
             grid.CellValueChanged += (s, e) =>
             {
                 if (writing || e.RowIndex < 0 || e.ColumnIndex < 0) return;

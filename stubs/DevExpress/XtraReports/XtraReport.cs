@@ -10,6 +10,13 @@ namespace DevExpress.XtraReports.UI
         public string LayoutText { get; set; } = "";
         public object DataSource { get; set; }
 
+        /// <summary>Writes the layout text, as FromStream reads it back.</summary>
+        public void SaveLayout(Stream stream)
+        {
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(LayoutText ?? "");
+            stream.Write(bytes, 0, bytes.Length);
+        }
+
         public static XtraReport FromStream(Stream stream, bool loadState)
         {
             stream.Position = 0;
