@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using NorleVo.AlneLix;
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -319,7 +319,7 @@ namespace NorleVo
 
                 if(gv.FocusedRowHandle > -1)
                 {
-                    int DetailID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "DetailID"));
+                    int DetailID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "DetailID"));
                     // Both toolbar actions are matched by button text, so renaming one button's
                     // text also changes which branch runs.
                     if (StorageListID > 0)
@@ -345,7 +345,7 @@ namespace NorleVo
         {
             // gv.EditingValue is the product id currently chosen in the lookup, which is not yet
             // committed to the row.
-            int ProductID = ScSoft.Portal.Facilities.SafeConvert.ToInt16(gv.EditingValue);
+            int ProductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt16(gv.EditingValue);
             DataRow[] brows = dtProduct.Select(string.Format("ProductID = '{0}'", ProductID));
             // An id not found in dtProduct leaves the row's name, code, spec and unit as they
             // were.
@@ -371,8 +371,8 @@ namespace NorleVo
         {
             if (e.Column.FieldName == "Quantity" || e.Column.FieldName == "UnitPrice")
             {
-                decimal bQuantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "Quantity"));
-                decimal bPrice = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "UnitPrice"));
+                decimal bQuantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "Quantity"));
+                decimal bPrice = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "UnitPrice"));
                 decimal totalAmount = bQuantity * bPrice;
                 // Amount is not one of the two fields tested above, so this write fires
                 // CellValueChanged again without recalculating.
@@ -389,8 +389,8 @@ namespace NorleVo
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     DataRow bdr = dt.Rows[i];
-                    decimal bUnitPrice = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(bdr["UnitPrice"]);
-                    decimal bQuantity2 = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(bdr["Quantity"]);
+                    decimal bUnitPrice = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(bdr["UnitPrice"]);
+                    decimal bQuantity2 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(bdr["Quantity"]);
                     totalAmount2 += bUnitPrice * bQuantity2;
                 }
                 // Writing txt_Amount fires txt_Discount_EditValueChanged, which the designer also
@@ -425,31 +425,31 @@ namespace NorleVo
                 while (true)
                 {
 
-                    int DetailID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "DetailID"));
+                    int DetailID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "DetailID"));
 
-                    int ProductID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "ProductID"));
-                    int LineNum = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "LineNum"));
+                    int ProductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "ProductID"));
+                    int LineNum = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "LineNum"));
 
                     string ProductName = gv.GetRowCellValue(gv.FocusedRowHandle, "ProductName").ToString();
                     string ProductCode = gv.GetRowCellValue(gv.FocusedRowHandle, "ProductCode").ToString();
                     string ProductSpec = gv.GetRowCellValue(gv.FocusedRowHandle, "ProductSpec").ToString();
 
                     string GoodsUnitName = gv.GetRowCellValue(gv.FocusedRowHandle, "GoodsUnitName").ToString();
-                    int StorageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "StorageID"));
+                    int StorageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "StorageID"));
 
-                    decimal Quantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "Quantity").ToString());
-                    decimal UnitPrice = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "UnitPrice").ToString());
+                    decimal Quantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "Quantity").ToString());
+                    decimal UnitPrice = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "UnitPrice").ToString());
 
                     // Amount is recalculated here rather than read from the grid cell, so the
                     // saved amount always matches the quantity and price sent with it. For
                     // example, 3 × 12.50 gives 37.50.
                     decimal Amount = Quantity * UnitPrice;
 
-                    decimal Quantity2 = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "Quantity2").ToString());
+                    decimal Quantity2 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "Quantity2").ToString());
 
                     string GUID = gv.GetRowCellValue(gv.FocusedRowHandle, "GoodsSection").ToString();
                     string GoodsSectionGUID = gv.GetRowCellValue(gv.FocusedRowHandle, "GoodsSectionGUID").ToString();
-                    int BatchID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "BatchID"));
+                    int BatchID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "BatchID"));
                     string BatchNo = gv.GetRowCellValue(gv.FocusedRowHandle, "BatchNo").ToString();
                     string Color = gv.GetRowCellValue(gv.FocusedRowHandle, "Color").ToString();
                     string Remark = gv.GetRowCellValue(gv.FocusedRowHandle, "Remark").ToString();
@@ -524,8 +524,8 @@ namespace NorleVo
         /// </summary>
         private void txt_Discount_EditValueChanged(object sender, EventArgs e)
         {
-            decimal bAmount = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(txt_Amount.Text);
-            decimal bDiscount = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(txt_Discount.Text);
+            decimal bAmount = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_Amount.Text);
+            decimal bDiscount = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_Discount.Text);
             // Runs when either the amount or the discount changes. For example, 120.00 − 20 gives
             // 100.00. No lower bound is applied, so a discount larger than the amount gives a
             // negative value.
@@ -543,14 +543,14 @@ namespace NorleVo
                 // The GUID ties this row to its location selection. It is created once, on the
                 // first use, and stored in the row before the dialog opens, so later openings
                 // reuse it.
-                string GUID = ScSoft.Portal.Facilities.SafeConvert.ToString(gv.GetRowCellValue(RowIndex, "GoodsSectionGUID"));
+                string GUID = IxsaZo.Portal.Facilities.SafeConvert.ToString(gv.GetRowCellValue(RowIndex, "GoodsSectionGUID"));
                 if (GUID == "")
                 {
                     GUID = System.Guid.NewGuid().ToString();
                     gv.SetRowCellValue(RowIndex, gv.Columns["GoodsSectionGUID"], GUID);
                 }
-                string GoodsSectionNames = ScSoft.Portal.Facilities.SafeConvert.ToString(gv.GetRowCellValue(RowIndex, "GoodsSection"));
-                decimal TotalQuantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(RowIndex, "Quantity"));
+                string GoodsSectionNames = IxsaZo.Portal.Facilities.SafeConvert.ToString(gv.GetRowCellValue(RowIndex, "GoodsSection"));
+                decimal TotalQuantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(RowIndex, "Quantity"));
                 Fm_SelectGoodsSection fsgs = new Fm_SelectGoodsSection();
                 fsgs.OperType = 2;
                 fsgs.GUID = GUID;
@@ -583,7 +583,7 @@ namespace NorleVo
 
             // sEdt_Dept holds either a supplier or a department, depending on StorageTypeID, so
             // OrgID holds whichever id that list uses.
-            slo.OrgID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(sEdt_Dept.EditValue);
+            slo.OrgID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(sEdt_Dept.EditValue);
             slo.OrgName = sEdt_Dept.Text;
 
             slo.PaperCode = txt_PaperCode.Text;// 纸质编号
@@ -592,10 +592,10 @@ namespace NorleVo
 
             // The header totals are taken from the text boxes as shown. They are not recalculated
             // from dtLines.
-            slo.Amount = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(txt_Amount.Text); // 金额
-            slo.Discount = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(txt_Discount.Text);// 折扣
-            slo.ShouldPay = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(txt_ShouldPay.Text); // 应付
-            slo.RealPay = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(txt_RealPay.Text); // 实付
+            slo.Amount = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_Amount.Text); // 金额
+            slo.Discount = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_Discount.Text);// 折扣
+            slo.ShouldPay = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_ShouldPay.Text); // 应付
+            slo.RealPay = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_RealPay.Text); // 实付
 
 
             slo.Manager = txt_Manager.Text;// 采购经办人
@@ -810,7 +810,7 @@ namespace NorleVo
 
                     // A focused row with no product yet is removed, so that a blank row is
                     // replaced by the selected products instead of being left empty.
-                    int PriductID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "ProductID"));
+                    int PriductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "ProductID"));
                     if (PriductID == 0)
                     {
                         gv.DeleteRow(gv.FocusedRowHandle);

@@ -20,6 +20,14 @@ namespace IxsaZo.Portal.Facilities
             return Path.GetFileNameWithoutExtension(StripQuery(path));
         }
 
+        /// <summary>
+        /// 文件的全部内容
+        /// </summary>
+        public static byte[] GetFileBinary(string path)
+        {
+            return File.ReadAllBytes(path);
+        }
+
         private static string StripQuery(string path)
         {
             int i = path.IndexOfAny(new[] { '?', '#' });

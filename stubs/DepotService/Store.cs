@@ -63,12 +63,19 @@ namespace DepotService
             return Row(table, key, this[table].Rows.Cast<DataRow>().Select(x => x[key] is int ? (int)x[key] : 0).DefaultIfEmpty(0).Max() + 1);
         }
 
-        /// <summary>A document number: the prefix, today's date and a running number of that day, e.g. RK20261214001.</summary>
+        /// <summary>A document number: the prefix, today's date and a running number of that day, e.g. RK20261214001
+        /// (one above the day's highest, so that a deleted document's number is not given twice).</summary>
         public string NewSN(string table, string column, string prefix)
         {
             string head = prefix + DateTime.Now.ToString("yyyyMMdd");
-            int n = this[table].Rows.Cast<DataRow>().Count(x => x[column].ToString().StartsWith(head)) + 1;
-            return head + n.ToString("000");
+            int n = 0;
+            foreach (DataRow x in this[table].Rows)
+            {
+                int k;
+                string sn = x[column].ToString();
+                if (sn.StartsWith(head) && int.TryParse(sn.Substring(head.Length), out k)) n = Math.Max(n, k);
+            }
+            return head + (n + 1).ToString("000");
         }
 
         /// <summary>A table with the stored table's columns and copies of the rows given.</summary>

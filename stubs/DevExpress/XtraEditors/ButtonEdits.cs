@@ -305,6 +305,14 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             ShowText(FormatValue(EditValue));
         }
+
+        /// <summary>A grid lookup's View has the row of the new value as its focused row.</summary>
+        protected override void OnEditValueChanged(EventArgs e)
+        {
+            RepositoryItemGridLookUpEditBase grid = Lookup as RepositoryItemGridLookUpEditBase;
+            if (grid != null && grid.View != null) grid.View.LookupRow = StandInData.Find(Lookup.DataSource, Lookup.ValueMember, EditValue);
+            base.OnEditValueChanged(e);
+        }
     }
 
     public class LookUpEdit : LookUpEditBase

@@ -455,10 +455,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return manager == null ? 0 : manager.Count; }
         }
 
+        /// <summary>Of a grid lookup's View (no grid): the row of the lookup's value, then its focused row 0.</summary>
+        internal object LookupRow;
+
         /// <summary>The focused row (negative when there is none); setting a handle outside the rows is ignored.</summary>
         public int FocusedRowHandle
         {
-            get { return manager == null || manager.Count == 0 || manager.Position < 0 ? Invalid : manager.Position; }
+            get { return manager == null ? (LookupRow != null ? 0 : Invalid) : manager.Count == 0 || manager.Position < 0 ? Invalid : manager.Position; }
             set
             {
                 if (manager == null || value < 0 || value >= manager.Count) return;
@@ -521,7 +524,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         object Row(int rowHandle)
         {
-            return manager != null && rowHandle >= 0 && rowHandle < manager.Count ? manager.List[rowHandle] : null;
+            if (manager == null) return rowHandle == 0 ? LookupRow : null;
+            return rowHandle >= 0 && rowHandle < manager.Count ? manager.List[rowHandle] : null;
         }
 
         /// <summary>The value of any field of the row (also fields without a column); DBNull for a database null.
