@@ -2422,6 +2422,7 @@ namespace NorleVo
             this.ribbonPageGroup2.ItemLinks.Add(this.bi_ProductSort);
             this.ribbonPageGroup2.ItemLinks.Add(this.barButtonItem17);
             this.ribbonPageGroup2.ItemLinks.Add(this.bi_ProductManage);
+            this.ribbonPageGroup2.ItemLinks.Add(this.barButtonItem42);
             this.ribbonPageGroup2.Name = "ribbonPageGroup2";
             this.ribbonPageGroup2.Text = "商品管理";
             // 

@@ -181,7 +181,7 @@ namespace NorleVo
         /// <returns></returns>
         public static string GetTempPath()
         {
-            string TempPath = Application.StartupPath + "\\Doc\\";
+            string TempPath = Path.Combine(Application.StartupPath, "Doc") + Path.DirectorySeparatorChar;
             if (!Directory.Exists(TempPath))
             {
                 Directory.CreateDirectory(TempPath);

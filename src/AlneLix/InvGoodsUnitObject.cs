@@ -9,6 +9,32 @@ namespace NorleVo.AlneLix {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AlneLix.com/")]
     public class InvGoodsUnitObject : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string goodsUnitNameField;
+        
+        private string remarkField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string GoodsUnitName {
+            get {
+                return this.goodsUnitNameField;
+            }
+            set {
+                this.goodsUnitNameField = value;
+                this.RaisePropertyChanged("GoodsUnitName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+                this.RaisePropertyChanged("Remark");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {

@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms suite (not the real library): the tree list is a TreeView of its DataSource's
 // rows, each row under the row whose KeyFieldName equals its ParentFieldName (rows whose parent is RootValue, empty or
 // missing are roots). A node shows its row's visible columns side by side; an unbound column (a field the rows lack)
-// asks CustomUnboundColumnData, and an Image it gets becomes the node's picture.
+// asks CustomUnboundColumnData, and an Image it gets becomes the node's picture. A value written into a bound row
+// shows on its node.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -121,6 +122,7 @@ namespace DevExpress.XtraTreeList
     public class TreeList : TreeView, ISupportInitialize
     {
         object dataSource;
+        IBindingList bound;
         bool building;
         TreeListNode lastFocused;
 
@@ -147,7 +149,29 @@ namespace DevExpress.XtraTreeList
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; RefreshDataSource(); }
+            set
+            {
+                if (bound != null) bound.ListChanged -= OnListChanged;
+                dataSource = value;
+                bound = StandInData.Rows(value) as IBindingList;
+                if (bound != null) bound.ListChanged += OnListChanged;
+                RefreshDataSource();
+            }
+        }
+
+        /// <summary>A value written into a bound row shows on its node.</summary>
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged && !building) ShowRows(Nodes);
+        }
+
+        void ShowRows(TreeNodeCollection nodes)
+        {
+            foreach (TreeListNode node in nodes)
+            {
+                ShowRow(node);
+                ShowRows(node.Nodes);
+            }
         }
 
         /// <summary>The selected node (null when none).</summary>
@@ -184,19 +208,8 @@ namespace DevExpress.XtraTreeList
                 List<TreeListNode> made = new List<TreeListNode>();
                 foreach (object row in rows)
                 {
-                    TreeListNode node = new TreeListNode(row) { Text = NodeText(row) };
-                    Image picture = NodePicture(row);
-                    if (picture != null)
-                    {
-                        if (ImageList == null)
-                        {
-                            ImageList = new ImageList { ImageSize = new Size(32, 32), ColorDepth = ColorDepth.Depth32Bit };
-                            ImageList.Images.Add(new Bitmap(32, 32));
-                        }
-                        string name = "row" + made.Count;
-                        ImageList.Images.Add(name, picture);
-                        node.ImageKey = node.SelectedImageKey = name;
-                    }
+                    TreeListNode node = new TreeListNode(row);
+                    ShowRow(node);
                     object key = StandInData.Field(row, KeyFieldName);
                     if (key != null && !(key is DBNull) && !byKey.ContainsKey(Convert.ToString(key))) byKey[Convert.ToString(key)] = node;
                     made.Add(node);
@@ -219,6 +232,22 @@ namespace DevExpress.XtraTreeList
                 building = false;
             }
             RaiseFocusedNodeChanged();
+        }
+
+        /// <summary>Shows the row's texts and picture on its node.</summary>
+        void ShowRow(TreeListNode node)
+        {
+            node.Text = NodeText(node.Row);
+            Image picture = NodePicture(node.Row);
+            if (picture == null) return;
+            if (ImageList == null)
+            {
+                ImageList = new ImageList { ImageSize = new Size(32, 32), ColorDepth = ColorDepth.Depth32Bit };
+                ImageList.Images.Add(new Bitmap(32, 32));
+            }
+            string name = "row" + ImageList.Images.Count;
+            ImageList.Images.Add(name, picture);
+            node.ImageKey = node.SelectedImageKey = name;
         }
 
         /// <summary>The visible columns' texts side by side (the key when no column is visible).</summary>
