@@ -194,12 +194,13 @@ namespace NorleVo {
                                 // "F". Requests already sent earlier in the loop stay submitted
                                 // and the rest are not attempted.
                                 if (x_return_status == "F") {
-                                    // Focus moves to the failing request before the reload below,
-                                    // so the refresh captures and restores that row's ID and it
-                                    // stays focused next to the message.
+                                    // The message is shown first, because refocusing reloads the
+                                    // lines and that overwrites x_return_mesg. Focus moves to the
+                                    // failing request before the reload below, so the refresh
+                                    // captures and restores that row's ID.
+                                    ShowMsg(x_return_mesg);
                                     gv.FocusedRowHandle = gv.LocateByValue(0, col_OutboundListID, currendId);
 
-                                    ShowMsg(x_return_mesg);
                                     break;
                                 }
                             }

@@ -10,7 +10,7 @@ namespace NorleVo
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
-    using ScSoft.Portal.Facilities;
+    using IxsaZo.Portal.Facilities;
     using System;
     using System.ComponentModel;
     using System.Data;

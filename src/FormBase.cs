@@ -56,6 +56,28 @@ namespace NorleVo
         }
 
         /// <summary>
+        /// Mono 的工具栏里承载的编辑框（文本框、日期框）按其文字定宽，空时宽 0 而无法点入：窗体加载后给它们一个最小宽度
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SetToolStripHostWidth(this);
+        }
+
+        private static void SetToolStripHostWidth(Control parent)
+        {
+            foreach (Control ctl in parent.Controls)
+            {
+                ToolStrip ts = ctl as ToolStrip;
+                if (ts != null)
+                    foreach (ToolStripItem item in ts.Items)
+                        if (item is ToolStripControlHost && ((ToolStripControlHost)item).Control.MinimumSize.Width == 0)
+                            ((ToolStripControlHost)item).Control.MinimumSize = new System.Drawing.Size(ts is BindingNavigator ? 50 : 100, 0);
+                SetToolStripHostWidth(ctl);
+            }
+        }
+
+        /// <summary>
         /// 提示信息
         /// </summary>
         public void ShowMsg(string Msg)

@@ -67,7 +67,8 @@ namespace DepotService
         public string NewSN(string table, string column, string prefix)
         {
             string head = prefix + DateTime.Now.ToString("yyyyMMdd");
-            int n = this[table].Rows.Cast<DataRow>().Count(x => x[column].ToString().StartsWith(head)) + 1;
+            int n = this[table].Rows.Cast<DataRow>().Select(x => x[column].ToString()).Where(x => x.StartsWith(head))
+                .Select(x => { int k; return int.TryParse(x.Substring(head.Length), out k) ? k : 0; }).DefaultIfEmpty(0).Max() + 1;
             return head + n.ToString("000");
         }
 

@@ -59,6 +59,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             return item is RepositoryItemCalcEdit || item is RepositoryItemTimeEdit || item is RepositoryItemImageEdit ? null : item;
         }
 
+        /// <summary>Whether the cell's editor button works: a plain button (not a list, combo or calendar) works in a
+        /// read-only column too, as the real grid raises ButtonClick there; the others need an editable cell.</summary>
+        bool ButtonWorks(GridColumn column)
+        {
+            RepositoryItemButtonEdit item = ButtonItem(column);
+            if (item is RepositoryItemLookUpEditBase || item is RepositoryItemComboBox || item is RepositoryItemDateEdit) return Editable(column);
+            return item != null && OptionsBehavior.Editable && column.OptionsColumn.AllowEdit;
+        }
+
         #region unbound columns
 
         static object Key(object row)
@@ -131,7 +140,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || grid.CurrentCell == null || grid.CurrentCell.RowIndex != e.RowIndex) return;
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
                 RepositoryItemButtonEdit item = ButtonItem(column);
-                if (item == null || !Editable(column)) return;
+                if (!ButtonWorks(column)) return;
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 Rectangle button = new Rectangle(e.CellBounds.Right - 19, e.CellBounds.Top + 1, 18, e.CellBounds.Height - 3);
                 ControlPaint.DrawButton(e.Graphics, button, ButtonState.Normal);
@@ -148,7 +157,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-                if (ButtonItem(column) == null || !Editable(column)) return;
+                if (!ButtonWorks(column)) return;
                 bool onButton = e.X >= grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Width - 19;
                 if (onButton || (downOnCurrent && CellLocked(column))) Press(e.RowIndex, column);
             };
@@ -160,7 +169,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.KeyDown += (s, e) =>
             {
                 GridColumn column = grid.CurrentCell?.OwningColumn?.Tag as GridColumn;
-                if (!(e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) || ButtonItem(column) == null || !Editable(column)) return;
+                if (!(e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) || !ButtonWorks(column)) return;
                 e.Handled = true;
                 Press(grid.CurrentCell.RowIndex, column);
             };

@@ -306,7 +306,7 @@ namespace DevExpress.XtraLayout
                 {
                     Control control = pair.Key.Control;
                     if (control.Parent != this || Hidden(pair.Key)) continue;
-                    Rectangle r = pair.Value;
+                    Rectangle r = Widened(pair.Value);
                     int caption = Captioned(pair.Key) && pair.Key.TextLocation != Locations.Top ? r.Left - ItemLeft(pair.Key, r) : 0;
                     int left = (int)Math.Round((r.Left - caption) * sx) + caption;
                     int right = (int)Math.Round(r.Right * sx);
@@ -321,6 +321,18 @@ namespace DevExpress.XtraLayout
                 arranging = false;
             }
             Invalidate();
+        }
+
+        /// <summary>The designed bounds of a shown control widened over the hidden items that follow it in its row, whose
+        /// room the layout gives to it.</summary>
+        Rectangle Widened(Rectangle r)
+        {
+            foreach (KeyValuePair<LayoutControlItem, Rectangle> h in designed.Where(p => Hidden(p.Key) && p.Key.Control.Parent == this && p.Value.Top == r.Top).OrderBy(p => p.Value.Left))
+            {
+                int gap = (Captioned(h.Key) && h.Key.TextLocation != Locations.Top ? ItemLeft(h.Key, h.Value) : h.Value.Left) - r.Right;
+                if (gap >= 0 && gap <= 20) r = Rectangle.FromLTRB(r.Left, r.Top, h.Value.Right, r.Bottom);
+            }
+            return r;
         }
 
         static bool Captioned(BaseLayoutItem item)

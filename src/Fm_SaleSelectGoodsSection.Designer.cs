@@ -1,0 +1,182 @@
+namespace NorleVo
+{
+    partial class Fm_SaleSelectGoodsSection
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pnl_Bottom = new DevExpress.XtraEditors.PanelControl();
+            this.btnOK = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.gc = new DevExpress.XtraGrid.GridControl();
+            this.gv = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_GoodsSectionID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_GoodsSectionName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_StorageName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Quantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_OutQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.pnl_Bottom)).BeginInit();
+            this.pnl_Bottom.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnl_Bottom
+            // 
+            this.pnl_Bottom.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnOK, this.btnCancel });
+            this.pnl_Bottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnl_Bottom.Name = "pnl_Bottom";
+            this.pnl_Bottom.Size = new System.Drawing.Size(600, 45);
+            this.pnl_Bottom.TabIndex = 1;
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(400, 10);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(85, 25);
+            this.btnOK.TabIndex = 0;
+            this.btnOK.Text = "确定";
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Location = new System.Drawing.Point(495, 10);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(85, 25);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // gc
+            // 
+            this.gc.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gc.Location = new System.Drawing.Point(0, 0);
+            this.gc.MainView = this.gv;
+            this.gc.Name = "gc";
+            this.gc.Size = new System.Drawing.Size(600, 315);
+            this.gc.TabIndex = 2;
+            this.gc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv});
+            // 
+            // gv
+            // 
+            this.gv.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.col_GoodsSectionID,
+            this.col_GoodsSectionName,
+            this.col_StorageName,
+            this.col_Quantity,
+            this.col_OutQuantity});
+            this.gv.GridControl = this.gc;
+            this.gv.Name = "gv";
+            this.gv.OptionsView.ColumnAutoWidth = false;
+            this.gv.OptionsView.ShowGroupPanel = false;
+            // 
+            // col_GoodsSectionID
+            // 
+            this.col_GoodsSectionID.Caption = "储位ID";
+            this.col_GoodsSectionID.FieldName = "GoodsSectionID";
+            this.col_GoodsSectionID.Name = "col_GoodsSectionID";
+            this.col_GoodsSectionID.Width = 60;
+            // 
+            // col_GoodsSectionName
+            // 
+            this.col_GoodsSectionName.Caption = "储位";
+            this.col_GoodsSectionName.FieldName = "GoodsSectionName";
+            this.col_GoodsSectionName.Name = "col_GoodsSectionName";
+            this.col_GoodsSectionName.OptionsColumn.AllowEdit = false;
+            this.col_GoodsSectionName.Visible = true;
+            this.col_GoodsSectionName.VisibleIndex = 0;
+            this.col_GoodsSectionName.Width = 140;
+            // 
+            // col_StorageName
+            // 
+            this.col_StorageName.Caption = "仓库";
+            this.col_StorageName.FieldName = "StorageName";
+            this.col_StorageName.Name = "col_StorageName";
+            this.col_StorageName.OptionsColumn.AllowEdit = false;
+            this.col_StorageName.Visible = true;
+            this.col_StorageName.VisibleIndex = 1;
+            this.col_StorageName.Width = 140;
+            // 
+            // col_Quantity
+            // 
+            this.col_Quantity.Caption = "库存数量";
+            this.col_Quantity.FieldName = "Quantity";
+            this.col_Quantity.Name = "col_Quantity";
+            this.col_Quantity.OptionsColumn.AllowEdit = false;
+            this.col_Quantity.Visible = true;
+            this.col_Quantity.VisibleIndex = 2;
+            this.col_Quantity.Width = 100;
+            // 
+            // col_OutQuantity
+            // 
+            this.col_OutQuantity.Caption = "出库数量";
+            this.col_OutQuantity.FieldName = "OutQuantity";
+            this.col_OutQuantity.Name = "col_OutQuantity";
+            this.col_OutQuantity.Visible = true;
+            this.col_OutQuantity.VisibleIndex = 3;
+            this.col_OutQuantity.Width = 100;
+            // 
+            // Fm_SaleSelectGoodsSection
+            // 
+            this.AcceptButton = this.btnOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(600, 360);
+            this.Controls.Add(this.gc);
+            this.Controls.Add(this.pnl_Bottom);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Fm_SaleSelectGoodsSection";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "选择出库储位";
+            this.Load += new System.EventHandler(this.Fm_SaleSelectGoodsSection_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.pnl_Bottom)).EndInit();
+            this.pnl_Bottom.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl pnl_Bottom;
+        private DevExpress.XtraEditors.SimpleButton btnOK;
+        private DevExpress.XtraEditors.SimpleButton btnCancel;
+        private DevExpress.XtraGrid.GridControl gc;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv;
+        private DevExpress.XtraGrid.Columns.GridColumn col_GoodsSectionID;
+        private DevExpress.XtraGrid.Columns.GridColumn col_GoodsSectionName;
+        private DevExpress.XtraGrid.Columns.GridColumn col_StorageName;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Quantity;
+        private DevExpress.XtraGrid.Columns.GridColumn col_OutQuantity;
+    }
+}
