@@ -39,26 +39,6 @@ namespace NorleVo
         }
 
         /// <summary>
-        /// Mono 按文字计算工具栏文本框的宽度（空时为 0）：自动大小的文本框至少为设计宽度 100
-        /// </summary>
-        protected override void OnLoad(EventArgs e)
-        {
-            SetToolStripTextWidth(this);
-            base.OnLoad(e);
-        }
-
-        private static void SetToolStripTextWidth(Control Parent)
-        {
-            foreach (Control c in Parent.Controls)
-            {
-                if (c is ToolStrip)
-                    foreach (ToolStripItem item in ((ToolStrip)c).Items)
-                        if (item is ToolStripTextBox && item.AutoSize) ((ToolStripTextBox)item).Control.MinimumSize = new System.Drawing.Size(100, 0);
-                SetToolStripTextWidth(c);
-            }
-        }
-
-        /// <summary>
         /// 显示等待状态
         /// </summary>
         public void ShowSplashForm()
@@ -73,6 +53,28 @@ namespace NorleVo
         public void CloseSplashForm()
         {
             UseWaitCursor = false;
+        }
+
+        /// <summary>
+        /// Mono 的工具栏里承载的编辑框（文本框、日期框）按其文字定宽，空时宽 0 而无法点入：窗体加载后给它们一个最小宽度
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SetToolStripHostWidth(this);
+        }
+
+        private static void SetToolStripHostWidth(Control parent)
+        {
+            foreach (Control ctl in parent.Controls)
+            {
+                ToolStrip ts = ctl as ToolStrip;
+                if (ts != null)
+                    foreach (ToolStripItem item in ts.Items)
+                        if (item is ToolStripControlHost && ((ToolStripControlHost)item).Control.MinimumSize.Width == 0)
+                            ((ToolStripControlHost)item).Control.MinimumSize = new System.Drawing.Size(ts is BindingNavigator ? 50 : 100, 0);
+                SetToolStripHostWidth(ctl);
+            }
         }
 
         /// <summary>

@@ -68,14 +68,9 @@ namespace DepotService
         public string NewSN(string table, string column, string prefix)
         {
             string head = prefix + DateTime.Now.ToString("yyyyMMdd");
-            int n = 0;
-            foreach (DataRow x in this[table].Rows)
-            {
-                int k;
-                string sn = x[column].ToString();
-                if (sn.StartsWith(head) && int.TryParse(sn.Substring(head.Length), out k)) n = Math.Max(n, k);
-            }
-            return head + (n + 1).ToString("000");
+            int n = this[table].Rows.Cast<DataRow>().Select(x => x[column].ToString()).Where(x => x.StartsWith(head))
+                .Select(x => { int k; return int.TryParse(x.Substring(head.Length), out k) ? k : 0; }).DefaultIfEmpty(0).Max() + 1;
+            return head + n.ToString("000");
         }
 
         /// <summary>A table with the stored table's columns and copies of the rows given.</summary>
