@@ -9,6 +9,8 @@ namespace NorleVo.AlneLix {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AlneLix.com/")]
     public class WlMainObject : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int wL_MainIDField;
+        
         private string wlSnField;
         
         private int productIDField;
@@ -175,6 +177,17 @@ namespace NorleVo.AlneLix {
             set {
                 this.remarkField = value;
                 this.RaisePropertyChanged("Remark");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public int WL_MainID {
+            get {
+                return this.wL_MainIDField;
+            }
+            set {
+                this.wL_MainIDField = value;
+                this.RaisePropertyChanged("WL_MainID");
             }
         }
         

@@ -8,19 +8,19 @@ namespace IxsaZo.Portal.Facilities
     /// </summary>
     public static class SafeConvert
     {
-        public static int ToInt32(object value)
+        public static int ToInt32(this object value)
         {
             decimal d = ToDecimal(value);
             return d > int.MaxValue || d < int.MinValue ? 0 : (int)d;
         }
 
-        public static short ToInt16(object value)
+        public static short ToInt16(this object value)
         {
             int i = ToInt32(value);
             return i > short.MaxValue || i < short.MinValue ? (short)0 : (short)i;
         }
 
-        public static decimal ToDecimal(object value)
+        public static decimal ToDecimal(this object value)
         {
             if (value == null || value == DBNull.Value) return 0;
             if (value is bool) return (bool)value ? 1 : 0;

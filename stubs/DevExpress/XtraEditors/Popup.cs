@@ -124,9 +124,9 @@ namespace DevExpress.StandIn
                 };
             }
             fill();
-            if (size.IsEmpty)
-                size = new Size(Math.Max(below.Width, Math.Min(640, 140 * captions.Length)),
-                    Math.Min(320, 24 * Math.Max(rows.Count, 3) + (captions.Length > 1 ? 26 : 4) + (find != null ? 24 : 0)));
+            // A zero width or height (PopupFormSize 800 x 0) takes the default one.
+            size = new Size(size.Width > 0 ? size.Width : Math.Max(below.Width, Math.Min(640, 140 * captions.Length)),
+                size.Height > 0 ? size.Height : Math.Min(320, 24 * Math.Max(rows.Count, 3) + (captions.Length > 1 ? 26 : 4) + (find != null ? 24 : 0)));
             popup = Open(owner, below, panel, size);
             if (find != null) find.Focus(); else list.Focus();
         }

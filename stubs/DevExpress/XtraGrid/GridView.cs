@@ -642,6 +642,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusedRowHandle = handle;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
             (row as IEditableObject)?.EndEdit();
+            // Mono's DataGridView shows a DataView's committed new row twice: its rows are read again.
+            if (Grid != null && Grid.Rows.Count != list.Count) manager.Refresh();
             FocusedRowHandle = handle;
         }
 
