@@ -112,6 +112,8 @@ namespace NorleVo
             // 
             this.lue_Storage.Location = new System.Drawing.Point(400, 44);
             this.lue_Storage.Name = "lue_Storage";
+            this.lue_Storage.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("StorageName", 100, "仓库")});
             this.lue_Storage.Size = new System.Drawing.Size(190, 20);
             this.lue_Storage.TabIndex = 4;
             // 

@@ -140,6 +140,7 @@ namespace DepotService
             int id = (int)m["WL_MainID"];
             Store.Fill(m, mo);
             m["WL_MainID"] = id;
+            if (mo.OrderDeliverTime == DateTime.MinValue) m["OrderDeliverTime"] = DBNull.Value;
             m["UserName"] = u["UserName"];
             if (mo.WL_MainID == 0)
             {
