@@ -124,7 +124,7 @@ namespace DevExpress.StandIn
                 };
             }
             fill();
-            // A zero width or height (PopupFormSize 800 x 0) takes the default one.
+            // A width or height of 0 is worked out from the list.
             size = new Size(size.Width > 0 ? size.Width : Math.Max(below.Width, Math.Min(640, 140 * captions.Length)),
                 size.Height > 0 ? size.Height : Math.Min(320, 24 * Math.Max(rows.Count, 3) + (captions.Length > 1 ? 26 : 4) + (find != null ? 24 : 0)));
             popup = Open(owner, below, panel, size);
