@@ -281,6 +281,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             // before CellContentClick.
             grid.CurrentCellDirtyStateChanged += delegate { if (grid.IsCurrentCellDirty) CommitCheck(grid); };
             grid.CellContentClick += delegate { CommitCheck(grid); };
+            // Leaving the grid posts the focused row: until then a DataTable's Select does not see its edits.
+            grid.Leave += delegate { UpdateCurrentRow(); };
             HookCells(grid);
             // Mono's check box cell shows only bool values: a check column on another type is unbound, shown as
             // bool (TrueValue = ticked) and written back as TrueValue/FalseValue.
