@@ -5,10 +5,16 @@ using IxsaZo.Portal.Facilities;
 namespace NorleVo
 {
     /// <summary>
-    /// 有订单采购入库：当前用户待提交的订单入库单，添加、删除、提交
+    /// 有订单采购入库：当前用户待提交的订单入库单，添加、删除、提交；销售退货入库（Fm_Storage_Return）用同一列表
     /// </summary>
     public partial class Fm_Storage_PO : FormBase
     {
+        /// <summary>
+        /// 列出的入库单类型与有无订单：11、1 有订单采购入库；13、0 销售退货入库
+        /// </summary>
+        protected int StorageTypeID = 11;
+        protected int HasOrder = 1;
+
         public Fm_Storage_PO()
         {
             InitializeComponent();
@@ -17,6 +23,12 @@ namespace NorleVo
         private void Fm_Storage_PO_Load(object sender, EventArgs e)
         {
             GridControlHelper.FormatGridControl(gc);
+            if (StorageTypeID == 13)
+            {
+                // 退货入库单：客户，没有送货单号和应付，详细（采购入库单维护）不适用
+                col_OrgName.Caption = "客户名称";
+                col_PaperCode.Visible = col_ShouldPay.Visible = tsb_Detail.Visible = false;
+            }
             RefreshData();
         }
 
@@ -24,7 +36,7 @@ namespace NorleVo
         {
             int id = GridControlHelper.GetID(gv);
             int RowCount = 0;
-            gc.DataSource = PSClient.InvStorageListGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, 1, 100000, 11, 1, 1, 1, tsTxtKey.Text.Trim());
+            gc.DataSource = PSClient.InvStorageListGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, 1, 100000, StorageTypeID, 1, HasOrder, 1, tsTxtKey.Text.Trim());
             gv.FocusedRowHandle = gv.LocateByValue(0, gv.Columns[0], id);
         }
 
@@ -46,7 +58,7 @@ namespace NorleVo
 
         private void tsbAdd_Click(object sender, EventArgs e)
         {
-            Fm_Storage_PO_Add frm = new Fm_Storage_PO_Add();
+            Form frm = StorageTypeID == 13 ? (Form)new Fm_Storage_Return_Add() : new Fm_Storage_PO_Add();
             if (DialogResult.OK == frm.ShowDialog()) RefreshData();
         }
 

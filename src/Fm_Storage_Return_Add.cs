@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 
 namespace NorleVo
 {
@@ -779,7 +779,7 @@ namespace NorleVo
 
             // When the current user's IsQHGD flag is set, the manager field is hidden, but its
             // text is still sent on save.
-            if (this.FormCurrentUser.IsQHGD)
+            if (FormCurrentUser.IsQHGD)
             {
                 this.lci_Manage.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }

@@ -78,11 +78,12 @@ namespace DepotService
         }
 
         /// <summary>The list's lines with the product's names and units, the warehouse name and the stock on hand there
-        /// (StockQuantity); for 0 an empty table of the same columns.</summary>
+        /// (StockQuantity); for 0 an empty table of the same columns. ReturnQuantity is left out: the sales return adds it.</summary>
         public DataTable InvInvOutboundListsDetailGetByInvOutboundListID(out string x_return_status, out string x_return_mesg, string UserInfo, int OutboundListID)
         {
             if (Caller(UserInfo, out x_return_status, out x_return_mesg) == null) return null;
             DataTable t = store.JoinProduct(store.Copy("InvOutboundDetail", store.Rows("InvOutboundDetail", r => Equals(r["OutboundListID"], OutboundListID)).OrderBy(r => r["DetailID"])));
+            t.Columns.Remove("ReturnQuantity");
             t.Columns.Add("StockQuantity", typeof(decimal));
             foreach (DataRow r in t.Rows)
                 r["StockQuantity"] = Stock(r);

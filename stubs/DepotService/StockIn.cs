@@ -1,4 +1,4 @@
-// Stand-in for the DepotService web service (not the real service): purchase receipts without and against orders,
+// Stand-in for the DepotService web service (not the real service): purchase receipts without and against orders, sales-return receipts,
 // their lines, submission and deletion, the order lines still to receive, and the bins a line's quantity goes to.
 using System;
 using System.Collections.Generic;
@@ -118,6 +118,8 @@ namespace DepotService
             if (lines.Count == 0) return Refuse(out x_return_status, out x_return_mesg, "入库单没有明细");
             if (lines.Any(l => (l.Field<int?>("StorageID") ?? 0) == 0 || (l.Field<decimal?>("Quantity") ?? 0) == 0))
                 return Refuse(out x_return_status, out x_return_mesg, "请选择入库库房并输入入库数量");
+            string refusal = slo.StorageTypeID == 13 ? ReturnRefusal(lines) : null;
+            if (refusal != null) return Refuse(out x_return_status, out x_return_mesg, refusal);
             if (h == null)
             {
                 h = store.Insert("InvStorageList", "StorageListID");
@@ -146,8 +148,27 @@ namespace DepotService
                 d["ExpiryDate"] = b == null ? DBNull.Value : b["ExpiryDate"];
             }
             h["Quantity"] = store.Rows("InvStorageDetail", x => Equals(x["StorageListID"], id)).Sum(x => x.Field<decimal?>("Quantity") ?? 0);
+            if (slo.StorageTypeID == 13) h["Amount"] = store.Rows("InvStorageDetail", x => Equals(x["StorageListID"], id)).Sum(x => x.Field<decimal?>("Amount") ?? 0);
             store.Save();
             return id;
+        }
+
+        /// <summary>Why the lines of a sales-return receipt (type 13) cannot be taken, or null: each returns a line
+        /// (OutDetailID) of a shipped sales outbound list (type 31, status 9), together at most the quantity shipped less
+        /// what earlier return receipts take back.</summary>
+        private string ReturnRefusal(List<DataRow> lines)
+        {
+            foreach (DataRow l in lines)
+            {
+                object outDetailID = l["OutDetailID"];
+                DataRow o = store.Find("InvOutboundDetail", x => Equals(x["DetailID"], outDetailID));
+                DataRow list = o == null ? null : store.Find("InvOutboundList", x => Equals(x["OutboundListID"], o["OutboundListID"]));
+                if (list == null || !Equals(list["OutboundTypeID"], 31) || !Equals(list["Status"], 9)) return "只能退回已出库的销售出库单";
+                decimal left = (o.Field<decimal?>("Quantity") ?? 0) - store.Rows("InvStorageDetail", x => Equals(x["OutDetailID"], outDetailID)).Sum(x => x.Field<decimal?>("Quantity") ?? 0);
+                if (lines.Where(x => Equals(x["OutDetailID"], outDetailID)).Sum(x => x.Field<decimal?>("Quantity") ?? 0) > left || l.Field<decimal>("Quantity") < 0)
+                    return string.Format("{0}的退货数量超过可退数量{1:0.##}", l["ProductName"], left);
+            }
+            return null;
         }
 
         /// <summary>The caller's draft (status 1), or a refusal.</summary>

@@ -316,7 +316,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Type type = field == null ? null : Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType;
                 DataGridViewColumn shown;
                 RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null)
+                // A Boolean field without an editor of its own is shown as check boxes too.
+                if (check != null || (column.ColumnEdit == null && type == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn box = new DataGridViewCheckBoxColumn();
                     if (type != null && type != typeof(bool))
@@ -324,7 +325,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         box.TrueValue = Convert.ChangeType(check.ValueChecked ?? 1, type, CultureInfo.InvariantCulture);
                         box.FalseValue = Convert.ChangeType(check.ValueUnchecked ?? 0, type, CultureInfo.InvariantCulture);
                     }
-                    else if (check.ValueChecked != null)
+                    else if (check?.ValueChecked != null)
                     {
                         box.TrueValue = check.ValueChecked;
                         box.FalseValue = check.ValueUnchecked;
