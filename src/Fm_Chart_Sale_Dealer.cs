@@ -19,8 +19,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet.Commands;
-using ScSoft.Portal.Facilities;
-using NorleVo.DepServiceRef;
+using IxsaZo.Portal.Facilities;
+using NorleVo.AlneLix;
 
 namespace NorleVo {
     /// <summary>

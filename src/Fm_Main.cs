@@ -142,6 +142,7 @@ namespace NorleVo
             this.barButtonItem75 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem76 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem77 = new DevExpress.XtraBars.BarButtonItem();
+            this.bbi_Chart_Sale_Dealer = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem78 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem79 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem80 = new DevExpress.XtraBars.BarButtonItem();
@@ -378,6 +379,7 @@ namespace NorleVo
             this.barButtonItem75,
             this.barButtonItem76,
             this.barButtonItem77,
+            this.bbi_Chart_Sale_Dealer,
             this.barButtonItem78,
             this.barButtonItem79,
             this.barButtonItem80,
@@ -429,7 +431,7 @@ namespace NorleVo
             this.rc1.LargeImages = this.IL1;
             this.rc1.Location = new System.Drawing.Point(0, 0);
             this.rc1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.rc1.MaxItemId = 127;
+            this.rc1.MaxItemId = 128;
             this.rc1.MdiMergeStyle = DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle.Always;
             this.rc1.Name = "rc1";
             this.rc1.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
@@ -1554,6 +1556,16 @@ namespace NorleVo
             this.barButtonItem77.Tag = "Fm_Chart_Sale_Product";
             this.barButtonItem77.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MainMenu_ItemClick);
             // 
+            // bbi_Chart_Sale_Dealer
+            // 
+            this.bbi_Chart_Sale_Dealer.Caption = "销售渠道排行";
+            this.bbi_Chart_Sale_Dealer.Glyph = global::NorleVo.Properties.Resources.pielabelsdatalabels_16x16;
+            this.bbi_Chart_Sale_Dealer.Id = 127;
+            this.bbi_Chart_Sale_Dealer.LargeGlyph = global::NorleVo.Properties.Resources.pielabelsdatalabels_32x32;
+            this.bbi_Chart_Sale_Dealer.Name = "bbi_Chart_Sale_Dealer";
+            this.bbi_Chart_Sale_Dealer.Tag = "Fm_Chart_Sale_Dealer";
+            this.bbi_Chart_Sale_Dealer.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MainMenu_ItemClick);
+            // 
             // barButtonItem78
             // 
             this.barButtonItem78.Caption = "销售渠道管理";
@@ -2374,6 +2386,7 @@ namespace NorleVo
             this.ribbonPageGroup34.ItemLinks.Add(this.barButtonItem75);
             this.ribbonPageGroup34.ItemLinks.Add(this.barButtonItem76);
             this.ribbonPageGroup34.ItemLinks.Add(this.barButtonItem77);
+            this.ribbonPageGroup34.ItemLinks.Add(this.bbi_Chart_Sale_Dealer);
             this.ribbonPageGroup34.Name = "ribbonPageGroup34";
             this.ribbonPageGroup34.Text = "销售统计";
             // 

@@ -162,6 +162,7 @@ namespace NorleVo
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup34;
         private DevExpress.XtraBars.BarButtonItem barButtonItem76;
         private DevExpress.XtraBars.BarButtonItem barButtonItem77;
+        private DevExpress.XtraBars.BarButtonItem bbi_Chart_Sale_Dealer;
         private DevExpress.XtraBars.BarButtonItem barButtonItem78;
         private DevExpress.XtraBars.BarButtonItem barButtonItem79;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rpg_Storage_Has_Order;

@@ -23,6 +23,15 @@ namespace NorleVo
         public string x_return_mesg = "";
 
         /// <summary>
+        /// 主窗口中填满的子窗体不最大化：Mono 下被 Load 最大化的 Dock 子窗体会不停地重新布局，程序失去响应
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (MdiParent != null && Dock == DockStyle.Fill) WindowState = FormWindowState.Normal;
+        }
+
+        /// <summary>
         /// 当前登录人ID
         /// </summary>
         public int CurrentUserID
