@@ -56,11 +56,13 @@ namespace NorleVo
         }
 
         /// <summary>
-        /// Mono 的工具栏里承载的编辑框（文本框、日期框）按其文字定宽，空时宽 0 而无法点入：窗体加载后给它们一个最小宽度
+        /// 窗体加载后（Mono）：主窗口中填满的子窗体不最大化，否则被 Load 最大化的 Dock 子窗体会不停地重新布局，程序失去响应；
+        /// 工具栏里承载的编辑框（文本框、日期框）按其文字定宽，空时宽 0 而无法点入，给它们一个最小宽度
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            if (MdiParent != null && Dock == DockStyle.Fill) WindowState = FormWindowState.Normal;
             SetToolStripHostWidth(this);
         }
 

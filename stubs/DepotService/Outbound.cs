@@ -185,11 +185,14 @@ namespace DepotService
             }
         }
 
-        /// <summary>Deletes the list's lines whose DetailID is in the comma list.</summary>
+        /// <summary>Deletes the lines whose DetailID is in the comma list from a list still waiting to be submitted (the
+        /// sales-order editor also calls it with its own order id, which must not reach a list past its draft).</summary>
         public int InvOutboundDetailDeleteMulti(out string x_return_status, out string x_return_mesg, string UserInfo, int OutboundListID, string DelIDs)
         {
             if (Caller(UserInfo, out x_return_status, out x_return_mesg) == null) return 0;
             List<int> ids = Ids(DelIDs);
+            DataRow h = store.Find("InvOutboundList", r => Equals(r["OutboundListID"], OutboundListID));
+            if (h == null || !Equals(h["Status"], 1)) return Refuse(out x_return_status, out x_return_mesg, "只能删除待提交出库单的行");
             List<DataRow> rows = store.Rows("InvOutboundDetail", r => Equals(r["OutboundListID"], OutboundListID) && ids.Contains(r.Field<int?>("DetailID") ?? 0));
             foreach (DataRow r in rows) r.Table.Rows.Remove(r);
             store.Save();
