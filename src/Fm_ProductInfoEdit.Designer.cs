@@ -80,6 +80,8 @@ namespace NorleVo
             this.txt_CustomField9 = new DevExpress.XtraEditors.TextEdit();
             this.lbl_CustomField10 = new DevExpress.XtraEditors.LabelControl();
             this.txt_CustomField10 = new DevExpress.XtraEditors.TextEdit();
+            this.lbl_SpecImg = new DevExpress.XtraEditors.LabelControl();
+            this.be_SpecImg = new DevExpress.XtraEditors.ButtonEdit();
             this.pnl_Bottom = new DevExpress.XtraEditors.PanelControl();
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -109,6 +111,7 @@ namespace NorleVo
             ((System.ComponentModel.ISupportInitialize)(this.txt_CustomField8.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_CustomField9.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_CustomField10.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.be_SpecImg.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnl_Bottom)).BeginInit();
             this.pnl_Bottom.SuspendLayout();
             this.SuspendLayout();
@@ -480,13 +483,30 @@ namespace NorleVo
             this.txt_CustomField10.Size = new System.Drawing.Size(210, 20);
             this.txt_CustomField10.TabIndex = 26;
             // 
+            // lbl_SpecImg
+            // 
+            this.lbl_SpecImg.Location = new System.Drawing.Point(15, 431);
+            this.lbl_SpecImg.Name = "lbl_SpecImg";
+            this.lbl_SpecImg.Size = new System.Drawing.Size(80, 14);
+            this.lbl_SpecImg.Text = "规格图片：";
+            // 
+            // be_SpecImg
+            // 
+            this.be_SpecImg.Location = new System.Drawing.Point(100, 428);
+            this.be_SpecImg.Name = "be_SpecImg";
+            this.be_SpecImg.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.be_SpecImg.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.be_SpecImg_ButtonClick);
+            this.be_SpecImg.Size = new System.Drawing.Size(530, 20);
+            this.be_SpecImg.TabIndex = 27;
+            // 
             // pnl_Bottom
             // 
             this.pnl_Bottom.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnOK, this.btnCancel });
             this.pnl_Bottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnl_Bottom.Name = "pnl_Bottom";
             this.pnl_Bottom.Size = new System.Drawing.Size(640, 45);
-            this.pnl_Bottom.TabIndex = 27;
+            this.pnl_Bottom.TabIndex = 28;
             // 
             // btnOK
             // 
@@ -565,6 +585,8 @@ namespace NorleVo
             this.Controls.Add(this.txt_CustomField9);
             this.Controls.Add(this.lbl_CustomField10);
             this.Controls.Add(this.txt_CustomField10);
+            this.Controls.Add(this.lbl_SpecImg);
+            this.Controls.Add(this.be_SpecImg);
             this.Controls.Add(this.pnl_Bottom);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -600,6 +622,7 @@ namespace NorleVo
             ((System.ComponentModel.ISupportInitialize)(this.txt_CustomField8.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_CustomField9.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_CustomField10.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.be_SpecImg.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnl_Bottom)).EndInit();
             this.pnl_Bottom.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -661,6 +684,8 @@ namespace NorleVo
         private DevExpress.XtraEditors.TextEdit txt_CustomField9;
         private DevExpress.XtraEditors.LabelControl lbl_CustomField10;
         private DevExpress.XtraEditors.TextEdit txt_CustomField10;
+        private DevExpress.XtraEditors.LabelControl lbl_SpecImg;
+        private DevExpress.XtraEditors.ButtonEdit be_SpecImg;
         private DevExpress.XtraEditors.PanelControl pnl_Bottom;
         private DevExpress.XtraEditors.SimpleButton btnOK;
         private DevExpress.XtraEditors.SimpleButton btnCancel;

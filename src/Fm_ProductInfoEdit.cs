@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IxsaZo.Portal.Facilities;
@@ -34,6 +35,11 @@ namespace NorleVo
 
         private DataTable dtSort;
 
+        /// <summary>
+        /// 已保存的规格图片（/UpFiles/ 下的路径）
+        /// </summary>
+        private string SpecImg = "", SpecSmallImg = "";
+
         private void Fm_ProductInfoEdit_Load(object sender, EventArgs e)
         {
             DataTable dtUnit = PSClient.InvGoodsUnitGetList(out x_return_status, out x_return_mesg, FormCommon.VerifyCode);
@@ -67,6 +73,8 @@ namespace NorleVo
                     for (int i = 1; i <= 10; i++)
                         CustomField(i).Text = (string)typeof(ProductInfoObject).GetProperty("CustomField" + i).GetValue(pio);
                     ProductSortID = pio.SortID;
+                    be_SpecImg.Text = SpecImg = pio.ProductSpecImg ?? "";
+                    SpecSmallImg = pio.ProductSpecSmallImg;
                 }
             }
             SetSort(ProductSortID);
@@ -112,6 +120,14 @@ namespace NorleVo
                 SetSort(f.SelProductSort);
         }
 
+        private void be_SpecImg_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            OpenFileDialog OD = new OpenFileDialog();
+            OD.Filter = "图片文件|*.jpg;*.jpeg;*.png;*.gif;*.bmp";
+            if (OD.ShowDialog() == DialogResult.OK)
+                be_SpecImg.Text = OD.FileName;
+        }
+
         private void btnOK_Click(object sender, EventArgs e)
         {
             if (txt_ProductName.Text.Trim() == "")
@@ -139,6 +155,8 @@ namespace NorleVo
             pio.MaxInventory = txt_MaxInventory.Value;
             pio.Py = FormCommon.GetPYString(pio.ProductName);
             pio.CanSell = 1;
+            pio.ProductSpecImg = SpecImg;
+            pio.ProductSpecSmallImg = SpecSmallImg;
             for (int i = 1; i <= 10; i++)
                 typeof(ProductInfoObject).GetProperty("CustomField" + i).SetValue(pio, CustomField(i).Text);
 
@@ -149,6 +167,12 @@ namespace NorleVo
                 return;
             }
             ProductID = ID;
+            // 选了新的图片：上传后存为商品的规格图片
+            if (be_SpecImg.Text != SpecImg && File.Exists(be_SpecImg.Text))
+            {
+                string path = PSClient.UpLoadFile(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, Convert.ToBase64String(File.ReadAllBytes(be_SpecImg.Text)), 2, Path.GetFileName(be_SpecImg.Text), ID, "Product/");
+                PSClient.ProductInfoUpdateSpecImage(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, ID, path);
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 using NorleVo.AlneLix;
 using NorleVo.Report;
 

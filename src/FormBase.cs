@@ -39,6 +39,26 @@ namespace NorleVo
         }
 
         /// <summary>
+        /// Mono 按文字计算工具栏文本框的宽度（空时为 0）：自动大小的文本框至少为设计宽度 100
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            SetToolStripTextWidth(this);
+            base.OnLoad(e);
+        }
+
+        private static void SetToolStripTextWidth(Control Parent)
+        {
+            foreach (Control c in Parent.Controls)
+            {
+                if (c is ToolStrip)
+                    foreach (ToolStripItem item in ((ToolStrip)c).Items)
+                        if (item is ToolStripTextBox && item.AutoSize) ((ToolStripTextBox)item).Control.MinimumSize = new System.Drawing.Size(100, 0);
+                SetToolStripTextWidth(c);
+            }
+        }
+
+        /// <summary>
         /// 显示等待状态
         /// </summary>
         public void ShowSplashForm()

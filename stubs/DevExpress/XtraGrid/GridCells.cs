@@ -43,6 +43,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             return OptionsBehavior.Editable && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly && !(column.ColumnEdit?.ReadOnly ?? false);
         }
 
+        /// <summary>A cell's editor button works where the cell is editable; a plain button editor's also in a read-only
+        /// column (its ButtonClick sets the value in code).</summary>
+        bool Pressable(GridColumn column)
+        {
+            return Editable(column) || (OptionsBehavior.Editable && column.OptionsColumn.AllowEdit && column.ColumnEdit?.GetType() == typeof(RepositoryItemButtonEdit));
+        }
+
         /// <summary>Cells that are not typed in: computed ones, pictures, lookups and pick-only button editors.</summary>
         static bool CellLocked(GridColumn column)
         {
@@ -131,7 +138,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || grid.CurrentCell == null || grid.CurrentCell.RowIndex != e.RowIndex) return;
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
                 RepositoryItemButtonEdit item = ButtonItem(column);
-                if (item == null || !Editable(column)) return;
+                if (item == null || !Pressable(column)) return;
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 Rectangle button = new Rectangle(e.CellBounds.Right - 19, e.CellBounds.Top + 1, 18, e.CellBounds.Height - 3);
                 ControlPaint.DrawButton(e.Graphics, button, ButtonState.Normal);
@@ -148,7 +155,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left) return;
                 GridColumn column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-                if (ButtonItem(column) == null || !Editable(column)) return;
+                if (ButtonItem(column) == null || !Pressable(column)) return;
                 bool onButton = e.X >= grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Width - 19;
                 if (onButton || (downOnCurrent && CellLocked(column))) Press(e.RowIndex, column);
             };
@@ -160,7 +167,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.KeyDown += (s, e) =>
             {
                 GridColumn column = grid.CurrentCell?.OwningColumn?.Tag as GridColumn;
-                if (!(e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) || ButtonItem(column) == null || !Editable(column)) return;
+                if (!(e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) || ButtonItem(column) == null || !Pressable(column)) return;
                 e.Handled = true;
                 Press(grid.CurrentCell.RowIndex, column);
             };

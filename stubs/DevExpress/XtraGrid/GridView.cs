@@ -316,7 +316,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Type type = field == null ? null : Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType;
                 DataGridViewColumn shown;
                 RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null)
+                if (check != null || (column.ColumnEdit == null && type == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn box = new DataGridViewCheckBoxColumn();
                     if (type != null && type != typeof(bool))
@@ -324,7 +324,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         box.TrueValue = Convert.ChangeType(check.ValueChecked ?? 1, type, CultureInfo.InvariantCulture);
                         box.FalseValue = Convert.ChangeType(check.ValueUnchecked ?? 0, type, CultureInfo.InvariantCulture);
                     }
-                    else if (check.ValueChecked != null)
+                    else if (check != null && check.ValueChecked != null)
                     {
                         box.TrueValue = check.ValueChecked;
                         box.FalseValue = check.ValueUnchecked;
@@ -642,6 +642,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusedRowHandle = handle;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
             (row as IEditableObject)?.EndEdit();
+            // Mono's DataGridView shows the committed row twice until the list is read again.
+            manager.Refresh();
             FocusedRowHandle = handle;
         }
 
