@@ -262,7 +262,7 @@ namespace NorleVo.Tests
             Assert.Equal(before + 30, spares());
         }
 
-        [Fact(Skip = "按Bom发料 calls ProBomDetailGetByBomID, which issue 9 serves")]
+        [Fact]
         public void Planned_delivery_takes_its_lines_from_a_BOM()
         {
             DataRow bom = fixture.Store.Insert("ProBom", "BomID");
