@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using NorleVo.AlneLix;
 using NorleVo.Report;
-using NorleVo.IxsaZo;
 using IxsaZo.Portal.Facilities;
 using DevExpress.XtraReports.UI;
 using LitJson;

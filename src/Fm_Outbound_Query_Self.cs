@@ -5,13 +5,9 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ScSoft.Portal.Client;
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 using NorleVo.Report;
 using NorleVo.AlneLix;
-using NorleVo.DataSetPOTableAdapters;
-using ScSoft.Portal.Model;
-using ScSoftAppUpdater;
 
 
 namespace NorleVo
@@ -239,7 +235,7 @@ namespace NorleVo
         {
             if (e.ClickedItem != null)
             {
-                // The menu Tag strings "0".."3" are the status codes passed to the list query.
+                // The menu Tag strings "0".."3" and "9" are the status codes passed to the list query.
                 Status = SafeConvert.ToInt32(e.ClickedItem.Tag);
                 RefreshData();
             }
@@ -438,7 +434,7 @@ namespace NorleVo
         }
 
         /// <summary>
-        /// The Tags set here drive the status filter ("0".."3") and the report designer type
+        /// The Tags set here drive the status filter ("0".."3", "9") and the report designer type
         /// ("1".."4"). The navigator captions set here drive page moves.
         /// </summary>
         private void InitializeComponent()
@@ -1390,7 +1386,7 @@ namespace NorleVo
             // 
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(119, 22);
-            this.toolStripMenuItem4.Tag = "3";
+            this.toolStripMenuItem4.Tag = "9";
             this.toolStripMenuItem4.Text = "已出库";
             // 
             // toolStripSeparator2
