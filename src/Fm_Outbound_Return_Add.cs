@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
-using NorleVo.src.ensInnerFacilitation;
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 using System;
 using System.Data;
 using System.Drawing;

@@ -3,7 +3,7 @@ namespace NorleVo
     using AlneLix;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using ScSoft.Portal.Facilities;
+    using IxsaZo.Portal.Facilities;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -271,7 +271,7 @@ namespace NorleVo
             else
             {
                 // A channel value below 1 is treated as no channel chosen.
-                int num = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.slue_Dealer.EditValue);
+                int num = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.slue_Dealer.EditValue);
                 if (num < 1)
                 {
                     MessageBox.Show("请选择销售渠道!");
@@ -439,9 +439,9 @@ namespace NorleVo
 
         private void ImportData(DataRow dr, DataTable dtLines)
         {
-            int num = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.slue_Dealer.EditValue);
+            int num = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.slue_Dealer.EditValue);
             string objectID = dr["订单编号"].ToString();
-            DateTime samllDateTimeValue = ScSoft.Portal.Facilities.SafeConvert.ToDateTime(dr["订单付款时间"].ToString());
+            DateTime samllDateTimeValue = IxsaZo.Portal.Facilities.SafeConvert.ToDateTime(dr["订单付款时间"].ToString());
             // A payment time that converts to DateTime.MinValue is replaced by the import time.
             if (samllDateTimeValue == DateTime.MinValue)
             {
@@ -462,7 +462,7 @@ namespace NorleVo
             // Customers are looked up by buyer member name. When none is found, a customer is
             // created from this order's contact details and the new ID is used.
             int customerID = this.GetCustomerID(str3, str6, str7, str8, email, "淘宝订单同步生成");
-            decimal orderAmount = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(dr["买家实际支付金额"].ToString());
+            decimal orderAmount = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(dr["买家实际支付金额"].ToString());
             string freightCodeName = dr["物流公司"].ToString();
             string freightSN = dr["物流单号"].ToString();
             // The freight number is stored without the "No:" prefix.
@@ -486,8 +486,8 @@ namespace NorleVo
             for (int i = 0; i < rowArray.Length; i++)
             {
                 string productCode = rowArray[i]["商家编码"].ToString();
-                decimal num7 = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(rowArray[i]["购买数量"].ToString());
-                decimal num8 = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(rowArray[i]["价格"].ToString());
+                decimal num7 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(rowArray[i]["购买数量"].ToString());
+                decimal num8 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(rowArray[i]["价格"].ToString());
                 string str22 = rowArray[i]["备注"].ToString();
                 // A row is added for every item line, even one whose product is not found. Such a
                 // row keeps DBNull in OnhandDetailID, ProductID and the stock columns.
@@ -536,8 +536,8 @@ namespace NorleVo
                 decimal num6 = orderAmount / num4;
                 for (int j = 0; j < table.Rows.Count; j++)
                 {
-                    table.Rows[j]["UnitPrice"] = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(table.Rows[j]["UnitPrice"]) * num6;
-                    table.Rows[j]["Amount"] = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(table.Rows[j]["Amount"]) * num6;
+                    table.Rows[j]["UnitPrice"] = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(table.Rows[j]["UnitPrice"]) * num6;
+                    table.Rows[j]["Amount"] = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(table.Rows[j]["Amount"]) * num6;
                 }
             }
             // The contact-phone fallback comes after GetCustomerID, so it affects only the order.

@@ -316,15 +316,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Type type = field == null ? null : Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType;
                 DataGridViewColumn shown;
                 RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null)
+                if (check != null || (column.ColumnEdit == null && type == typeof(bool))) // a bool column shows ticks by default
                 {
                     DataGridViewCheckBoxColumn box = new DataGridViewCheckBoxColumn();
-                    if (type != null && type != typeof(bool))
+                    if (check != null && type != null && type != typeof(bool))
                     {
                         box.TrueValue = Convert.ChangeType(check.ValueChecked ?? 1, type, CultureInfo.InvariantCulture);
                         box.FalseValue = Convert.ChangeType(check.ValueUnchecked ?? 0, type, CultureInfo.InvariantCulture);
                     }
-                    else if (check.ValueChecked != null)
+                    else if (check != null && check.ValueChecked != null)
                     {
                         box.TrueValue = check.ValueChecked;
                         box.FalseValue = check.ValueUnchecked;
