@@ -322,7 +322,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (check != null || (column.ColumnEdit == null && type == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn box = new DataGridViewCheckBoxColumn();
-                    if (type != null && type != typeof(bool))
+                    if (check != null && type != null && type != typeof(bool))
                     {
                         box.TrueValue = Convert.ChangeType(check.ValueChecked ?? 1, type, CultureInfo.InvariantCulture);
                         box.FalseValue = Convert.ChangeType(check.ValueUnchecked ?? 0, type, CultureInfo.InvariantCulture);
