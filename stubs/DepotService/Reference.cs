@@ -97,14 +97,17 @@ namespace DepotService
         }
 
         /// <summary>Deletes the lines whose DetailID is in the list from the document given: a receipt's lines, or, as
-        /// the stocktake and transfer editors also call it with their own id, that stocktake's or transfer's lines.</summary>
+        /// the stocktake and transfer editors also call it with their own id, that stocktake's or transfer's lines. Only
+        /// a document still to submit (status 1) is touched: a stocktake's id and line ids can also be those of a
+        /// receipt whose stock has moved.</summary>
         public int InvStorageDetailDeleteMulti(out string x_return_status, out string x_return_mesg, string UserInfo, int StorageListID, string DelIDs)
         {
             if (Caller(UserInfo, out x_return_status, out x_return_mesg) == null) return 0;
             var ids = Ids(DelIDs);
             int n = 0;
-            foreach (string[] d in new[] { new[] { "InvStorageDetail", "StorageListID" }, new[] { "InvCheckDetail", "CheckID" }, new[] { "InvMoveDetail", "MoveID" } })
-                foreach (DataRow r in store.Rows(d[0], x => Equals(x[d[1]], StorageListID) && ids.Contains(x.Field<int?>("DetailID") ?? 0)))
+            foreach (string[] d in new[] { new[] { "InvStorageDetail", "StorageListID", "InvStorageList" }, new[] { "InvCheckDetail", "CheckID", "InvCheck" }, new[] { "InvMoveDetail", "MoveID", "InvMove" } })
+                foreach (DataRow r in store.Rows(d[0], x => Equals(x[d[1]], StorageListID) && ids.Contains(x.Field<int?>("DetailID") ?? 0)
+                    && store.Find(d[2], h => Equals(h[d[1]], StorageListID) && Equals(h["Status"], 1)) != null))
                 {
                     r.Table.Rows.Remove(r);
                     n++;

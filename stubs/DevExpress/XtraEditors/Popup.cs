@@ -124,9 +124,10 @@ namespace DevExpress.StandIn
                 };
             }
             fill();
-            if (size.IsEmpty)
-                size = new Size(Math.Max(below.Width, Math.Min(640, 140 * captions.Length)),
-                    Math.Min(320, 24 * Math.Max(rows.Count, 3) + (captions.Length > 1 ? 26 : 4) + (find != null ? 24 : 0)));
+            // A side of 0 (e.g. PopupFormSize 800 × 0) takes the list's own size on that side.
+            Size auto = new Size(Math.Max(below.Width, Math.Min(640, 140 * captions.Length)),
+                Math.Min(320, 24 * Math.Max(rows.Count, 3) + (captions.Length > 1 ? 26 : 4) + (find != null ? 24 : 0)));
+            size = new Size(size.Width > 0 ? size.Width : auto.Width, size.Height > 0 ? size.Height : auto.Height);
             popup = Open(owner, below, panel, size);
             if (find != null) find.Focus(); else list.Focus();
         }

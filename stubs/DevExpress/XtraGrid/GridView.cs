@@ -642,6 +642,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusedRowHandle = handle;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
             (row as IEditableObject)?.EndEdit();
+            // Mono's DataView reports the committed row as added a second time, and its DataGridView then shows a row
+            // that is not in the list: show the list again.
+            if (Grid != null && Grid.Rows.Count > list.Count) manager.Refresh();
             FocusedRowHandle = handle;
         }
 
