@@ -131,6 +131,7 @@ namespace NorleVo
             this.tsb_Export.Name = "tsb_Export";
             this.tsb_Export.Size = new System.Drawing.Size(57, 24);
             this.tsb_Export.Text = "导出";
+            this.tsb_Export.Click += new System.EventHandler(this.tsb_Export_Click);
             // 
             // gc
             // 
@@ -347,13 +348,7 @@ namespace NorleVo
 
         private void tsb_Key_KeyDown(object sender, KeyEventArgs e)
         {
-            int id = GridControlHelper.GetID(this.gv);
-            if (id > 0)
-            {
-                Fm_CutomerService_Detail Form = new Fm_CutomerService_Detail();
-                Form.ServiceID = id;
-                Form.ShowDialog();
-            }
+            if (e.KeyCode == Keys.Return) this.RefreshData();
         }
 
         private void tsb_Export_Click(object sender, EventArgs e)

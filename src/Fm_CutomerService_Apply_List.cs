@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities.Data;
 using DevExpress.Data;
 
 namespace NorleVo

@@ -142,7 +142,7 @@ namespace NorleVo {
             int ReportType = 1;
 
             Report.rpt_CutomerService rpt = new Report.rpt_CutomerService();
-            PublicDialog.OpenReportList(NorleVo.AlneLix.ReportType.CustomerService, ReportType, rpt);
+            PublicDialog.OpenReportList(NorleVo.ReportType.CustomerService, ReportType, rpt);
             InitPrintMenu();
         }
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using ScSoft.Portal.Facilities;
 
 namespace NorleVo
 {
@@ -57,13 +56,7 @@ namespace NorleVo
 
         private void tsb_Key_KeyDown(object sender, KeyEventArgs e)
         {
-            int keyvalue = GridControlHelper.GetID(gv);
-            if (keyvalue > 0)
-            {
-                Fm_CutomerService_Detail fmdetail = new Fm_CutomerService_Detail();
-                fmdetail.ServiceID = keyvalue;
-                fmdetail.ShowDialog();
-            }
+            if (e.KeyCode == Keys.Return) RefreshData();
         }
 
         private void tsb_Export_Click(object sender, EventArgs e)

@@ -276,7 +276,7 @@ namespace NorleVo
             this.tsb_LostReg.Name = "tsb_LostReg";
             this.tsb_LostReg.Size = new System.Drawing.Size(117, 24);
             this.tsb_LostReg.Text = "损失配件登记";
-            this.tsb_LostReg.Visible = false;
+            this.tsb_LostReg.Visible = true;
             this.tsb_LostReg.Click += new System.EventHandler(this.tsb_LostReg_Click);
             // 
             // tsb_Return
@@ -286,7 +286,7 @@ namespace NorleVo
             this.tsb_Return.Name = "tsb_Return";
             this.tsb_Return.Size = new System.Drawing.Size(87, 24);
             this.tsb_Return.Text = "退货入库";
-            this.tsb_Return.Visible = false;
+            this.tsb_Return.Visible = true;
             this.tsb_Return.Click += new System.EventHandler(this.tsb_Return_Click);
             // 
             // tsb_Query
