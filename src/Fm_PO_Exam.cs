@@ -50,7 +50,7 @@ namespace NorleVo
             Int32 iStatusValue = 2;
             // RowCount receives the total number of matching orders, which the pager and the
             // page-index calculation rely on.
-            DataTable dt = NorleVo.PSClient.PoHeadersGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, PageIndex, PageSize, iStatusValue, strKey);
+            DataTable dt = PSClient.PoHeadersGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, PageIndex, PageSize, iStatusValue, strKey);
 
             this.gc.DataSource = dt;
 
@@ -81,7 +81,7 @@ namespace NorleVo
                 if (gv.FocusedRowHandle > -1)
                 {
                     int iHeadID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv.GetRowCellValue(gv.FocusedRowHandle, "PO_Header_ID"));
-                    DataTable dt = NorleVo.PSClient.PoLinesGetByHeadID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iHeadID);
+                    DataTable dt = PSClient.PoLinesGetByHeadID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iHeadID);
 
                     this.gc2.DataSource = dt;
                 }
@@ -99,7 +99,7 @@ namespace NorleVo
             if (this.gv.RowCount > 0 && this.gv.FocusedRowHandle > -1)
             {
                 string sReason = "";
-                DialogResult result = Ixsazo.PublicDialog.ShowInputQuery_M("填写审批意见", out sReason);
+                DialogResult result = PublicDialog.ShowInputQuery_M("填写审批意见", out sReason);
                 if (result == DialogResult.OK)
                 {
                     int iRowCount = this.gv.SelectedRowsCount;
@@ -117,7 +117,7 @@ namespace NorleVo
                             for (int i = 0; i < siSelectRows.Length; i++)
                             {
                                 int iHeadID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv.GetRowCellValue(siSelectRows[i], "PO_Header_ID"));
-                                bool ok = NorleVo.PSClient.PoHeadersExam(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iHeadID, sReason);
+                                bool ok = PSClient.PoHeadersExam(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iHeadID, sReason)>0;
                             }
                         }
                         finally
@@ -150,7 +150,7 @@ namespace NorleVo
             if (this.gv.RowCount > 0 && this.gv.FocusedRowHandle > -1)
             {
                 string sReason = "";
-                DialogResult result = Ixsazo.PublicDialog.ShowInputQuery_M("填写意见", out sReason);
+                DialogResult result = PublicDialog.ShowInputQuery_M("填写意见", out sReason);
                 if (result == DialogResult.OK)
                 {
                     int iRowCount = this.gv.SelectedRowsCount;
@@ -165,7 +165,7 @@ namespace NorleVo
                             for (int i = 0; i < siSelectRows.Length; i++)
                             {
                                 int iHeadID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv.GetRowCellValue(siSelectRows[i], "PO_Header_ID"));
-                                bool ok = NorleVo.PSClient.PoHeadersReturn(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iHeadID, sReason);
+                                bool ok = PSClient.PoHeadersReturn(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iHeadID, sReason)>0;
                             }
                         }
                         finally

@@ -3,7 +3,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using LitJson;
-using ScSoft.Portal.Facilities;
+using IxsaZo.Portal.Facilities;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

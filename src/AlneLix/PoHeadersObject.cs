@@ -9,6 +9,30 @@ namespace NorleVo.AlneLix {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AlneLix.com/")]
     public class PoHeadersObject : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int poHeaderIdField;
+        
+        private int vendorIDField;
+        
+        private string customField1Field;
+        
+        private string customField2Field;
+        
+        private string customField3Field;
+        
+        private string customField4Field;
+        
+        private string customField5Field;
+        
+        private string customField6Field;
+        
+        private string customField7Field;
+        
+        private string customField8Field;
+        
+        private string customField9Field;
+        
+        private string customField10Field;
+        
         private string poSnField;
         
         private System.DateTime poDateField;
@@ -201,6 +225,138 @@ namespace NorleVo.AlneLix {
             set {
                 this.remarkField = value;
                 this.RaisePropertyChanged("Remark");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public int PoHeaderId {
+            get {
+                return this.poHeaderIdField;
+            }
+            set {
+                this.poHeaderIdField = value;
+                this.RaisePropertyChanged("PoHeaderId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public int VendorID {
+            get {
+                return this.vendorIDField;
+            }
+            set {
+                this.vendorIDField = value;
+                this.RaisePropertyChanged("VendorID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string CustomField1 {
+            get {
+                return this.customField1Field;
+            }
+            set {
+                this.customField1Field = value;
+                this.RaisePropertyChanged("CustomField1");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public string CustomField2 {
+            get {
+                return this.customField2Field;
+            }
+            set {
+                this.customField2Field = value;
+                this.RaisePropertyChanged("CustomField2");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public string CustomField3 {
+            get {
+                return this.customField3Field;
+            }
+            set {
+                this.customField3Field = value;
+                this.RaisePropertyChanged("CustomField3");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        public string CustomField4 {
+            get {
+                return this.customField4Field;
+            }
+            set {
+                this.customField4Field = value;
+                this.RaisePropertyChanged("CustomField4");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public string CustomField5 {
+            get {
+                return this.customField5Field;
+            }
+            set {
+                this.customField5Field = value;
+                this.RaisePropertyChanged("CustomField5");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public string CustomField6 {
+            get {
+                return this.customField6Field;
+            }
+            set {
+                this.customField6Field = value;
+                this.RaisePropertyChanged("CustomField6");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public string CustomField7 {
+            get {
+                return this.customField7Field;
+            }
+            set {
+                this.customField7Field = value;
+                this.RaisePropertyChanged("CustomField7");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public string CustomField8 {
+            get {
+                return this.customField8Field;
+            }
+            set {
+                this.customField8Field = value;
+                this.RaisePropertyChanged("CustomField8");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public string CustomField9 {
+            get {
+                return this.customField9Field;
+            }
+            set {
+                this.customField9Field = value;
+                this.RaisePropertyChanged("CustomField9");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public string CustomField10 {
+            get {
+                return this.customField10Field;
+            }
+            set {
+                this.customField10Field = value;
+                this.RaisePropertyChanged("CustomField10");
             }
         }
         
