@@ -56,6 +56,30 @@ namespace NorleVo
         }
 
         /// <summary>
+        /// 窗体加载后（Mono）：主窗口中填满的子窗体不最大化，否则被 Load 最大化的 Dock 子窗体会不停地重新布局，程序失去响应；
+        /// 工具栏里承载的编辑框（文本框、日期框）按其文字定宽，空时宽 0 而无法点入，给它们一个最小宽度
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (MdiParent != null && Dock == DockStyle.Fill) WindowState = FormWindowState.Normal;
+            SetToolStripHostWidth(this);
+        }
+
+        private static void SetToolStripHostWidth(Control parent)
+        {
+            foreach (Control ctl in parent.Controls)
+            {
+                ToolStrip ts = ctl as ToolStrip;
+                if (ts != null)
+                    foreach (ToolStripItem item in ts.Items)
+                        if (item is ToolStripControlHost && ((ToolStripControlHost)item).Control.MinimumSize.Width == 0)
+                            ((ToolStripControlHost)item).Control.MinimumSize = new System.Drawing.Size(ts is BindingNavigator ? 50 : 100, 0);
+                SetToolStripHostWidth(ctl);
+            }
+        }
+
+        /// <summary>
         /// 提示信息
         /// </summary>
         public void ShowMsg(string Msg)

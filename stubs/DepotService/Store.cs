@@ -63,11 +63,13 @@ namespace DepotService
             return Row(table, key, this[table].Rows.Cast<DataRow>().Select(x => x[key] is int ? (int)x[key] : 0).DefaultIfEmpty(0).Max() + 1);
         }
 
-        /// <summary>A document number: the prefix, today's date and a running number of that day, e.g. RK20261214001.</summary>
+        /// <summary>A document number: the prefix, today's date and a running number of that day, e.g. RK20261214001
+        /// (one above the day's highest, so that a deleted document's number is not given twice).</summary>
         public string NewSN(string table, string column, string prefix)
         {
             string head = prefix + DateTime.Now.ToString("yyyyMMdd");
-            int n = this[table].Rows.Cast<DataRow>().Count(x => x[column].ToString().StartsWith(head)) + 1;
+            int n = this[table].Rows.Cast<DataRow>().Select(x => x[column].ToString()).Where(x => x.StartsWith(head))
+                .Select(x => { int k; return int.TryParse(x.Substring(head.Length), out k) ? k : 0; }).DefaultIfEmpty(0).Max() + 1;
             return head + n.ToString("000");
         }
 

@@ -281,6 +281,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             // before CellContentClick.
             grid.CurrentCellDirtyStateChanged += delegate { if (grid.IsCurrentCellDirty) CommitCheck(grid); };
             grid.CellContentClick += delegate { CommitCheck(grid); };
+            // Leaving the grid posts the focused row: until then a DataTable's Select does not see its edits.
+            grid.Leave += delegate { UpdateCurrentRow(); };
             HookCells(grid);
             // Mono's check box cell shows only bool values: a check column on another type is unbound, shown as
             // bool (TrueValue = ticked) and written back as TrueValue/FalseValue.
@@ -316,15 +318,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Type type = field == null ? null : Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType;
                 DataGridViewColumn shown;
                 RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null)
+                // A Boolean field without an editor of its own is shown as check boxes too.
+                if (check != null || (column.ColumnEdit == null && type == typeof(bool)))
                 {
                     DataGridViewCheckBoxColumn box = new DataGridViewCheckBoxColumn();
-                    if (type != null && type != typeof(bool))
+                    if (check != null && type != null && type != typeof(bool))
                     {
                         box.TrueValue = Convert.ChangeType(check.ValueChecked ?? 1, type, CultureInfo.InvariantCulture);
                         box.FalseValue = Convert.ChangeType(check.ValueUnchecked ?? 0, type, CultureInfo.InvariantCulture);
                     }
-                    else if (check.ValueChecked != null)
+                    else if (check?.ValueChecked != null)
                     {
                         box.TrueValue = check.ValueChecked;
                         box.FalseValue = check.ValueUnchecked;
@@ -455,10 +458,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return manager == null ? 0 : manager.Count; }
         }
 
+        /// <summary>Of a grid lookup's View (no grid): the row of the lookup's value, then its focused row 0.</summary>
+        internal object LookupRow;
+
         /// <summary>The focused row (negative when there is none); setting a handle outside the rows is ignored.</summary>
         public int FocusedRowHandle
         {
-            get { return manager == null || manager.Count == 0 || manager.Position < 0 ? Invalid : manager.Position; }
+            get { return manager == null ? (LookupRow != null ? 0 : Invalid) : manager.Count == 0 || manager.Position < 0 ? Invalid : manager.Position; }
             set
             {
                 if (manager == null || value < 0 || value >= manager.Count) return;
@@ -521,7 +527,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         object Row(int rowHandle)
         {
-            return manager != null && rowHandle >= 0 && rowHandle < manager.Count ? manager.List[rowHandle] : null;
+            if (manager == null) return rowHandle == 0 ? LookupRow : null;
+            return rowHandle >= 0 && rowHandle < manager.Count ? manager.List[rowHandle] : null;
         }
 
         /// <summary>The value of any field of the row (also fields without a column); DBNull for a database null.
@@ -642,6 +649,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusedRowHandle = handle;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
             (row as IEditableObject)?.EndEdit();
+            // Mono's DataGridView shows a DataView's committed new row twice: its rows are read again.
+            if (Grid != null && Grid.Rows.Count != list.Count) manager.Refresh();
             FocusedRowHandle = handle;
         }
 
