@@ -1,5 +1,5 @@
-// Stand-in for the DevExpress WinForms suite (not the real library): MDI children stay ordinary MDI windows (no tab strip),
-// each maximized as its page fills the area; SelectedPage stands for the active MDI child.
+// Stand-in for the DevExpress WinForms suite (not the real library): MDI children stay ordinary MDI windows (no tab strip);
+// SelectedPage stands for the active MDI child.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -27,34 +27,13 @@ namespace DevExpress.XtraTabbedMdi
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         readonly Dictionary<Form, XtraMdiTabPage> pages = new Dictionary<Form, XtraMdiTabPage>();
-        Form mdiParent;
 
         public XtraTabbedMdiManager(IContainer container)
         {
             container?.Add(this);
         }
 
-        /// <summary>The form whose MDI children are the pages. Each child fills the client area as its page would:
-        /// maximized and undocked (Mono resizes docked maximized MDI children without end).</summary>
-        public Form MdiParent
-        {
-            get { return mdiParent; }
-            set
-            {
-                mdiParent = value;
-                if (value != null) value.ControlAdded += (s, e) =>
-                {
-                    if (e.Control is MdiClient) e.Control.ControlAdded += (s2, e2) =>
-                    {
-                        Form child = e2.Control as Form;
-                        if (child == null) return;
-                        child.Dock = DockStyle.None;
-                        child.WindowState = FormWindowState.Maximized;
-                    };
-                };
-            }
-        }
-
+        public Form MdiParent { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public DefaultBoolean FloatOnDoubleClick { get; set; }
         public DefaultBoolean FloatOnDrag { get; set; }
