@@ -119,12 +119,14 @@ namespace NorleVo.Tests
             Func<Control, IEnumerable<Control>> all = null;
             all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
             Timer t = new Timer { Interval = 50 };
+            int ticks = 0;
             t.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
                 ComboBox name = f == null ? null : all(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                 Button ok = f?.AcceptButton as Button;
-                if (name == null || ok == null) return;
+                // Mono's file dialog deadlocks when closed while it still makes its thumbnails: answered a second after it shows.
+                if (name == null || ok == null || ++ticks < 20) return;
                 t.Stop();
                 name.Text = path;
                 ok.PerformClick();
