@@ -155,12 +155,13 @@ namespace DepotService
 
         /// <summary>Why the lines of a sales-return receipt (type 13) cannot be taken, or null: each returns a line
         /// (OutDetailID) of a shipped sales outbound list (type 31, status 9), together at most the quantity shipped less
-        /// what earlier return receipts take back.</summary>
+        /// what earlier return receipts take back. A line without OutDetailID (an after-sales return) is not checked.</summary>
         private string ReturnRefusal(List<DataRow> lines)
         {
             foreach (DataRow l in lines)
             {
                 object outDetailID = l["OutDetailID"];
+                if (outDetailID is DBNull) continue;
                 DataRow o = store.Find("InvOutboundDetail", x => Equals(x["DetailID"], outDetailID));
                 DataRow list = o == null ? null : store.Find("InvOutboundList", x => Equals(x["OutboundListID"], o["OutboundListID"]));
                 if (list == null || !Equals(list["OutboundTypeID"], 31) || !Equals(list["Status"], 9)) return "只能退回已出库的销售出库单";

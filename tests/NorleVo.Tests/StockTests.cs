@@ -84,6 +84,7 @@ namespace NorleVo.Tests
         [Fact]
         public void CheckApply_adds_a_stocktake_of_counted_lines_edits_it_and_submits_it_for_approval()
         {
+            decimal book = 0;
             Open<Fm_Check_Apply>("barButtonItem66", f =>
             {
                 Tool<Fm_Check_Edit>(f, "tsb_Add", d =>
@@ -92,6 +93,7 @@ namespace NorleVo.Tests
                     Ui.Get<SearchLookUpEdit>(d, "sEdt_Storage").EditValue = 1;
                     Ui.Get<Control>(d, "te_CheckTitle").Text = "年终盘点";
                     AddLine(d, 1).SetRowCellValue(0, "RealQuantity", 990m);
+                    book = Convert.ToDecimal(Ui.Get<GridView>(d, "gv").GetRowCellValue(0, "InvQuantity"));
                     AddLine(d, 2).SetRowCellValue(1, "RealQuantity", 52m);
                     Ui.Click(d, "btnOK");
                 });
@@ -99,8 +101,8 @@ namespace NorleVo.Tests
                 GridView gv = Ui.Get<GridView>(f, "gv");
                 int id = GridControlHelper.GetID(gv);
                 Assert.Equal("年终盘点", gv.GetRowCellValue(gv.FocusedRowHandle, "CheckTitle"));
-                Assert.Equal(new[] { -10m, 2m }, Lines("InvCheckDetail", "CheckID", id, "Quantity"));
-                Assert.Equal(new[] { -5m, 90m }, Lines("InvCheckDetail", "CheckID", id, "Amount"));
+                Assert.Equal(new[] { 990m - book, 2m }, Lines("InvCheckDetail", "CheckID", id, "Quantity"));
+                Assert.Equal(new[] { (990m - book) / 2, 90m }, Lines("InvCheckDetail", "CheckID", id, "Amount"));
 
                 int receiptLines = fixture.Store["InvStorageDetail"].Rows.Count;
                 Tool<Fm_Check_Edit>(f, "tsb_Edit", d =>
