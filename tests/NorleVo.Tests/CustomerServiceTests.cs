@@ -42,12 +42,6 @@ namespace NorleVo.Tests
             });
         }
 
-        private static void ClickItem(object owner, string item)
-        {
-            Ui.Get<ToolStripItem>(owner, item).PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Focuses the list's row of the case; false when the list does not show it.</summary>
         private static bool Focus(Form list, int id)
         {
@@ -94,7 +88,7 @@ namespace NorleVo.Tests
                     Ui.Get<MemoEdit>(a, "txt_QuestionDesc").Text = "不转";
                     Ui.Click(a, "btnOK");
                 }))
-                    ClickItem(f, "tsb_Add");
+                    Ui.ClickItem(f, "tsb_Add");
                 GridView gv = Ui.Get<GridView>(f, "gv");
                 id = (int)gv.GetRowCellValue(0, "ServiceID");
                 Assert.Equal(new object[] { "北方商行", "13900000002", "维修", "SF1001" },
@@ -108,12 +102,12 @@ namespace NorleVo.Tests
                     Ui.Get<MemoEdit>(a, "txt_QuestionDesc").Text = "无法开机";
                     Ui.Click(a, "btnOK");
                 }))
-                    ClickItem(f, "tsb_Edit");
+                    Ui.ClickItem(f, "tsb_Edit");
                 Assert.Equal("无法开机", gv.GetRowCellValue(gv.FocusedRowHandle, "QuestionDesc"));
-                ClickItem(f, "tsb_Receive");
+                Ui.ClickItem(f, "tsb_Receive");
                 Assert.False(Focus(f, id));
                 Assert.True(Focus(f, draft));
-                ClickItem(f, "tsb_Delete");
+                Ui.ClickItem(f, "tsb_Delete");
                 Assert.False(Focus(f, draft));
             });
             Assert.Equal(new[] { "您确认提交当前售后登记吗？", "您确认删除当前售后登记吗？" }, messages);
@@ -144,11 +138,11 @@ namespace NorleVo.Tests
             Open<Fm_CutomerService_NeedReceive>("barButtonItem27", f =>
             {
                 Ui.Get<ToolStripTextBox>(f, "tsb_Key").Text = "T" + id;
-                ClickItem(f, "tsb_Query");
+                Ui.ClickItem(f, "tsb_Query");
                 Assert.Equal(1, Ui.Get<GridView>(f, "gv").RowCount);
                 Assert.True(Focus(f, id));
                 using (Ui.WhenShown<Fm_InputQuery_M>(q => { Ui.Get<MemoEdit>(q, "txt_Input").Text = "包装完好"; Ui.Click(q, "btnOK"); }))
-                    ClickItem(f, "tsb_Receive");
+                    Ui.ClickItem(f, "tsb_Receive");
                 Assert.False(Focus(f, id));
             });
             Assert.Equal(new[] { "接收完成" }, messages);
@@ -170,7 +164,7 @@ namespace NorleVo.Tests
                     Ui.Get<CalcEdit>(r, "txt_Quantity").Value = 2;
                     Ui.Click(r, "btnOK");
                 }))
-                    ClickItem(f, "tsb_Return");
+                    Ui.ClickItem(f, "tsb_Return");
                 using (Ui.WhenShown<Fm_CutomerService_Process>(p =>
                 {
                     Assert.Equal("直流电机", Ui.Get<TextEdit>(p, "txt_ProductName").Text);
@@ -178,7 +172,7 @@ namespace NorleVo.Tests
                     Ui.Get<MemoEdit>(p, "txt_Solution").Text = "更换电刷";
                     Ui.Click(p, "btnOK");
                 }))
-                    ClickItem(f, "tsb_Receive");
+                    Ui.ClickItem(f, "tsb_Receive");
                 Assert.False(Focus(f, id));
             });
             Assert.Empty(messages);
@@ -213,7 +207,7 @@ namespace NorleVo.Tests
                     gv.SetRowCellValue(0, "Quantity", 3m);
                     Ui.Click(l, "btnOK");
                 }))
-                    ClickItem(f, "tsb_LostReg");
+                    Ui.ClickItem(f, "tsb_LostReg");
             });
             Assert.Equal(new[] { "保存成功!" }, messages);
             DataRow c = Row(id);
@@ -237,7 +231,7 @@ namespace NorleVo.Tests
                     Ui.Get<TextEdit>(d, "txt_Address").Text = "上海市浦东新区1号";
                     Ui.Click(d, "btnOK");
                 }))
-                    ClickItem(f, "tsb_DeliverConfirm");
+                    Ui.ClickItem(f, "tsb_DeliverConfirm");
                 Assert.False(Focus(f, id));
             });
             Assert.Equal(new object[] { 4, "上海市浦东新区1号" }, new[] { Row(id)["State"], Row(id)["Address"] });
@@ -258,7 +252,7 @@ namespace NorleVo.Tests
                     Ui.Get<CalcEdit>(d, "txt_RealFreight").Value = 12;
                     Ui.Click(d, "btnOK");
                 }))
-                    ClickItem(f, "tsb_Deliver");
+                    Ui.ClickItem(f, "tsb_Deliver");
                 Assert.False(Focus(f, id));
             });
             DataRow c = Row(id);
@@ -294,7 +288,7 @@ namespace NorleVo.Tests
             {
                 Assert.True(Ui.Get<ToolStripItem>(f, "tsb_Delete").Visible);
                 Ui.Get<ToolStripTextBox>(f, "tsb_Key").Text = "T" + done;
-                ClickItem(f, "tsb_Query");
+                Ui.ClickItem(f, "tsb_Query");
                 GridView gv = Ui.Get<GridView>(f, "gv");
                 Assert.Equal(new object[] { 1, "已发货" }, new[] { gv.RowCount, gv.GetRowCellValue(0, "StateName") });
                 gv.FocusedRowHandle = 0;
@@ -304,7 +298,7 @@ namespace NorleVo.Tests
                     Assert.Equal("维修发货", Ui.Get<GridView>(d, "gv").GetRowCellValue(0, "Operate"));
                     Ui.Click(d, "btnCancel");
                 }))
-                    ClickItem(f, "tsb_Detail");
+                    Ui.ClickItem(f, "tsb_Detail");
                 using (Ui.WhenShown<Report.Fm_Report_Preview>(p =>
                 {
                     Assert.Equal("T" + done, Ui.Get<GridView>(p, "gv").GetRowCellValue(0, "ServiceSN"));
@@ -313,9 +307,9 @@ namespace NorleVo.Tests
                 }))
                     Ui.Get<ToolStripDropDownItem>(f, "tsd_Print").DropDownItems[0].PerformClick();
                 Ui.Get<ToolStripTextBox>(f, "tsb_Key").Text = "";
-                ClickItem(f, "tsb_Query");
+                Ui.ClickItem(f, "tsb_Query");
                 Assert.True(Focus(f, gone));
-                ClickItem(f, "tsb_Delete");
+                Ui.ClickItem(f, "tsb_Delete");
                 Assert.False(Focus(f, gone));
             });
             Assert.Null(Row(gone));

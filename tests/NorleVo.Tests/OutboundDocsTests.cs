@@ -44,15 +44,9 @@ namespace NorleVo.Tests
                     Ui.Get<BarItem>(main, button).PerformClick();
                     Form f = main.MdiChildren.OfType<TList>().Cast<Form>().Single();
                     using (Ui.WhenShown(edit))
-                        ClickItem(f, "tsbAdd");
+                        Ui.ClickItem(f, "tsbAdd");
                     list(f);
                 });
-        }
-
-        private static void ClickItem(object owner, string item)
-        {
-            Ui.Get<ToolStripItem>(owner, item).PerformClick();
-            Application.DoEvents();
         }
 
         private static void Press(object owner, string editor)
@@ -72,7 +66,7 @@ namespace NorleVo.Tests
             int row = Focus(gv, "SaleOrderSN", saleOrderSN);
             Assert.Equal(new object[] { quantity, amount }, new[] { gv.GetRowCellValue(row, "Quantity"), gv.GetRowCellValue(row, "Amount") });
             Assert.Equal(2, Ui.Get<GridView>(list, "gv2").RowCount);
-            ClickItem(list, "tsb_Submit");
+            Ui.ClickItem(list, "tsb_Submit");
             Assert.True(gv.LocateByValue(0, gv.Columns["SaleOrderSN"], saleOrderSN) < 0);
             return fixture.Store.Find("InvOutboundList", r => Equals(r["SaleOrderSN"], saleOrderSN));
         }

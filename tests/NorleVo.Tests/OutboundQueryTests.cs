@@ -46,12 +46,6 @@ namespace NorleVo.Tests
             });
         }
 
-        private static void ClickItem(object owner, string item)
-        {
-            Ui.Get<ToolStripItem>(owner, item).PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Runs the form's handler (Mono's PerformClick does not raise ItemClicked or DropDownItemClicked).</summary>
         private static void Run(Form f, string handler, EventArgs e)
         {
@@ -113,7 +107,7 @@ namespace NorleVo.Tests
                 Assert.DoesNotContain(submitted, Ids(gv));
 
                 Ui.Get<ToolStripTextBox>(f, "tsTxtKey").Text = "钱先生";
-                ClickItem(f, "tsbQuery");
+                Ui.ClickItem(f, "tsbQuery");
                 Assert.Equal(new[] { other }, Ids(gv));
                 Ui.Get<ToolStripTextBox>(f, "tsTxtKey").Text = "";
                 Status(f, "toolStripMenuItem1");
@@ -128,7 +122,7 @@ namespace NorleVo.Tests
                     Run(f, "gv_DoubleClick", EventArgs.Empty);
 
                 f.PageSize = 1;
-                ClickItem(f, "tsbQuery");
+                Ui.ClickItem(f, "tsbQuery");
                 int first = Ids(gv).Single();
                 Run(f, "bindingNav1_ItemClicked", new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(f, "bindingNavigatorMoveNextItem")));
                 Assert.True(Ids(gv).Single() < first);
@@ -165,7 +159,7 @@ namespace NorleVo.Tests
                     Ui.Get<ButtonEdit>(d, "be_ExpressBillImage").Text = picture;
                     Ui.Click(d, "btnOK");
                 }))
-                    ClickItem(f, "tsb_EditFreight");
+                    Ui.ClickItem(f, "tsb_EditFreight");
                 DataRow h = fixture.Store.Find("InvOutboundList", r => Equals(r["OutboundListID"], id));
                 Assert.Equal(new object[] { "顺丰速运", "SF10086", 15.5m }, new[] { h["ExpressCompany"], h["TrackingNumber"], h["RealFreight"] });
                 string url = h["ExpressBillImage"].ToString();
@@ -173,12 +167,12 @@ namespace NorleVo.Tests
                 Assert.Equal("SF10086", gv.GetRowCellValue(gv.FocusedRowHandle, "TrackingNumber"));
 
                 // The download is opened with the program associated with its type, which this machine may lack.
-                Exception e = Record.Exception(() => ClickItem(f, "tsb_ViewImage"));
+                Exception e = Record.Exception(() => Ui.ClickItem(f, "tsb_ViewImage"));
                 Assert.True(e == null || e is Win32Exception);
                 Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(FormCommon.GetTempPath() + Path.GetFileName(url)));
 
                 Focus(gv, bare);
-                ClickItem(f, "tsb_ViewImage");
+                Ui.ClickItem(f, "tsb_ViewImage");
             });
             Assert.Equal(new[] { "还没有上传快递单图片！" }, messages);
         }
@@ -192,7 +186,7 @@ namespace NorleVo.Tests
             fixture.Store.Save();
             List<Fm_Report_Preview> previews = new List<Fm_Report_Preview>();
             Action<Fm_Report_Preview> seen = p => { previews.Add(p); Assert.Equal(1, Ui.Get<GridView>(p, "gv").RowCount); p.Close(); };
-            Action<Fm_ReportList> add = r => { ClickItem(r, "tsb_Add"); ClickItem(r, "tsb_SetDefault"); ClickItem(r, "tsb_Close"); };
+            Action<Fm_ReportList> add = r => { Ui.ClickItem(r, "tsb_Add"); Ui.ClickItem(r, "tsb_SetDefault"); Ui.ClickItem(r, "tsb_Close"); };
             Open<Fm_Outbound_Query>("barButtonItem8", (f, gv) =>
             {
                 Focus(gv, id);
@@ -201,15 +195,15 @@ namespace NorleVo.Tests
                 using (Ui.WhenShown(seen))
                     print.DropDownItems[0].PerformClick();
                 using (Ui.WhenShown(add))
-                    ClickItem(f, "tsmi_RD_1");
+                    Ui.ClickItem(f, "tsmi_RD_1");
                 Assert.Equal(templates + 1, print.DropDownItems.Count);
                 using (Ui.WhenShown(seen))
                     print.DropDownItems[templates].PerformClick();
 
                 using (Ui.WhenShown(add))
-                    ClickItem(f, "tsb_ExpressBillDesign");
+                    Ui.ClickItem(f, "tsb_ExpressBillDesign");
                 using (Ui.WhenShown(seen))
-                    ClickItem(f, "tsb_ExpressBillPrint");
+                    Ui.ClickItem(f, "tsb_ExpressBillPrint");
             });
             Assert.Equal(3, previews.Count);
             Assert.IsType<Rpt_OutboundList>(previews[0].Report);

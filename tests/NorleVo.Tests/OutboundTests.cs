@@ -42,12 +42,6 @@ namespace NorleVo.Tests
             });
         }
 
-        private static void ClickItem(object owner, string item)
-        {
-            Ui.Get<ToolStripItem>(owner, item).PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Clicks an item of the editor's line toolbar (Mono's PerformClick does not raise ItemClicked).</summary>
         private static void ClickLine(object editor, string item)
         {
@@ -129,7 +123,7 @@ namespace NorleVo.Tests
                     Assert.Equal(2, gv.RowCount);
                     Ui.Click(e, "btnOK");
                 }))
-                    ClickItem(f, "tsbAdd");
+                    Ui.ClickItem(f, "tsbAdd");
                 GridView list = Ui.Get<GridView>(f, "gv");
                 id = (int)list.GetRowCellValue(0, "OutboundListID");
                 Assert.Equal("北方商行", list.GetRowCellValue(0, "OrgName"));
@@ -145,7 +139,7 @@ namespace NorleVo.Tests
                     gv.SetRowCellValue(0, "Quantity", 20m);
                     Ui.Click(e, "btnOK");
                 }))
-                    ClickItem(f, "tsbEdit");
+                    Ui.ClickItem(f, "tsbEdit");
                 Assert.Equal(20m, list.GetRowCellValue(0, "Quantity"));
             });
             Assert.Equal(new[] { "储位出库数量合计4与出库数量10不符", "保存成功!", "保存成功!" }, messages);
@@ -173,7 +167,7 @@ namespace NorleVo.Tests
                     Assert.True(e.Visible);
                     Ui.Click(e, "btnCancel");
                 }))
-                    ClickItem(f, "tsbAdd");
+                    Ui.ClickItem(f, "tsbAdd");
             });
             Assert.Equal(new[] { "请选择销售渠道!", "请输入物料:不锈钢螺丝的出库数量" }, messages);
             Assert.Equal(before, fixture.Store["InvOutboundList"].Rows.Count);
@@ -189,12 +183,12 @@ namespace NorleVo.Tests
                 Assert.False(Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(f, "col_UNIT_PRICE").Visible);
                 GridView gv = Ui.Get<GridView>(f, "gv");
                 Focus(gv, "OutboundListID", gone);
-                ClickItem(f, "tsbDelete");
+                Ui.ClickItem(f, "tsbDelete");
                 DataGridView grid = Ui.Get<Control>(f, "gc").Controls.OfType<DataGridView>().Single();
                 grid.ClearSelection();
                 foreach (int id in new[] { ok, shortage, last })
                     grid.Rows[gv.LocateByValue(0, gv.Columns["OutboundListID"], id)].Selected = true;
-                ClickItem(f, "tsb_Submit");
+                Ui.ClickItem(f, "tsb_Submit");
                 Assert.Equal(new[] { "您确认删除当前出库申请吗？", "您确认提交当前出库单吗？", "出库单T" + shortage + "：商品直流电机库存不足（库存50，出库9999）" }, messages);
                 Assert.True(gv.LocateByValue(0, gv.Columns["OutboundListID"], shortage) >= 0);
                 Assert.True(gv.LocateByValue(0, gv.Columns["OutboundListID"], last) < 0);
@@ -239,7 +233,7 @@ namespace NorleVo.Tests
                 Assert.True(gv.LocateByValue(0, gv.Columns["ProductID"], 1) >= 0);
                 Ui.Get<DateEdit>(f, "de_StartDate").EditValue = new DateTime(2026, 12, 5);
                 Ui.Get<DateEdit>(f, "de_EndDate").EditValue = new DateTime(2026, 12, 5);
-                ClickItem(f, "tsbQuery");
+                Ui.ClickItem(f, "tsbQuery");
                 Assert.Equal(1, gv.RowCount);
                 Assert.Equal(new object[] { "直流电机", 5m, 400m }, new[] { gv.GetRowCellValue(0, "ProductName"), gv.GetRowCellValue(0, "Quantity"), gv.GetRowCellValue(0, "Amount") });
             });

@@ -69,15 +69,6 @@ namespace NorleVo.Tests
             return fixture.Store.Find(table, r => Equals(r[column], value));
         }
 
-        /// <summary>Clicks the toolbar item; Mono's PerformClick does not tell its strip (ItemClicked) as a mouse click does.</summary>
-        private static void Press(Form f, string item)
-        {
-            ToolStripItem i = Ui.Get<ToolStripItem>(f, item);
-            i.PerformClick();
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(i.Owner, new object[] { new ToolStripItemClickedEventArgs(i) });
-            Application.DoEvents();
-        }
-
         private static void Type(Form f, string field, string text)
         {
             Ui.Get<Control>(f, field).Text = text;
@@ -153,10 +144,10 @@ namespace NorleVo.Tests
             {
                 TreeList tree = Ui.Get<TreeList>(f, "tl_Sort");
                 tree.FocusedNode = null;
-                Answering(() => Press(f, "tsbAdd"));
+                Answering(() => Ui.ClickTool(f, "tsbAdd"));
                 Assert.Equal(new[] { "请先选择分类！" }, messages);
                 tree.FocusedNode = tree.FindNodeByKeyID(sort);
-                Dialog<Fm_ProductInfoEdit>(() => Press(f, "tsbAdd"), e =>
+                Dialog<Fm_ProductInfoEdit>(() => Ui.ClickTool(f, "tsbAdd"), e =>
                 {
                     Type(e, "txt_ProductName", "六角螺栓");
                     Type(e, "txt_ProductCode", "T9-001");
@@ -166,7 +157,7 @@ namespace NorleVo.Tests
                 Assert.Equal(new[] { "六角螺栓" }, Names(gv));
                 string thumbnail = FormCommon.GetMainHostAddress() + "UpFiles/" + gv.GetRowCellValue(0, "ProductSpecSmallImg");
                 Assert.Equal(File.ReadAllBytes(picture), new WebClient().DownloadData(thumbnail));
-                Dialog<Fm_ProductInfoEdit>(() => Press(f, "tsb_CopyAdd"), e =>
+                Dialog<Fm_ProductInfoEdit>(() => Ui.ClickTool(f, "tsb_CopyAdd"), e =>
                 {
                     Assert.Equal("六角螺栓", Ui.Get<Control>(e, "txt_ProductName").Text);
                     Type(e, "txt_ProductName", "长螺栓");
@@ -186,9 +177,9 @@ namespace NorleVo.Tests
                 tree.FocusedNode = tree.FindNodeByKeyID(other);
                 tree.FocusedNode = tree.FindNodeByKeyID(sort);
                 Assert.Equal(new[] { "六角螺栓" }, Names(gv));
-                Press(f, "bindingNavigatorMoveNextItem");
+                Ui.ClickTool(f, "bindingNavigatorMoveNextItem");
                 Assert.Equal(new[] { "长螺栓" }, Names(gv));
-                Dialog<Fm_SelectProductSort>(() => Press(f, "tsb_EditProductSort"), s =>
+                Dialog<Fm_SelectProductSort>(() => Ui.ClickTool(f, "tsb_EditProductSort"), s =>
                 {
                     TreeList sorts = Ui.Get<TreeList>(s, "tl_Sort");
                     sorts.FocusedNode = sorts.FindNodeByKeyID(other);
@@ -208,17 +199,17 @@ namespace NorleVo.Tests
             WithProducts(sort, (f, gv) =>
             {
                 gv.FocusedRowHandle = Names(gv).IndexOf("旧垫片");
-                Answering(() => Press(f, "tsb_Stop"));
+                Answering(() => Ui.ClickTool(f, "tsb_Stop"));
                 Assert.Equal(new[] { "新垫片" }, Names(gv));
-                Dialog<Fm_Product_Stop_List>(() => Press(f, "tsb_StopList"), s =>
+                Dialog<Fm_Product_Stop_List>(() => Ui.ClickTool(f, "tsb_StopList"), s =>
                 {
                     GridView stopped = Ui.Get<GridView>(s, "gv");
                     stopped.FocusedRowHandle = Names(stopped).IndexOf("旧垫片");
-                    Answering(() => Press(s, "tsb_Restore"), "Cancel");
+                    Answering(() => Ui.ClickTool(s, "tsb_Restore"), "Cancel");
                     Assert.Contains("旧垫片", Names(stopped));
-                    Answering(() => Press(s, "tsb_Restore"));
+                    Answering(() => Ui.ClickTool(s, "tsb_Restore"));
                     Assert.DoesNotContain("旧垫片", Names(stopped));
-                    Press(s, "tsb_Cloe");
+                    Ui.ClickTool(s, "tsb_Cloe");
                 });
                 Assert.Equal(new[] { "旧垫片", "新垫片" }, Names(gv));
             });
@@ -234,7 +225,7 @@ namespace NorleVo.Tests
             WithProducts(sort, (f, gv) =>
             {
                 SelectAll(f);
-                Answering(() => Press(f, "tsbDelete"));
+                Answering(() => Ui.ClickTool(f, "tsbDelete"));
                 Assert.Equal(new[] { "有货螺母" }, Names(gv));
             });
             Assert.Equal(new[] { "您确认删除所选记录吗？", "商品有货螺母已有库存或单据，不能删除，可以停用" }, messages);
@@ -249,8 +240,8 @@ namespace NorleVo.Tests
             Product(sort, "有码件", "T9-301");
             WithProducts(sort, (f, gv) =>
             {
-                Answering(() => Press(f, "tsmi_BatchGenrateProductCode"));
-                Answering(() => Press(f, "tsmi_BatchGenrateBarCode"));
+                Answering(() => Ui.ClickTool(f, "tsmi_BatchGenrateProductCode"));
+                Answering(() => Ui.ClickTool(f, "tsmi_BatchGenrateBarCode"));
                 int row = Names(gv).IndexOf("无码件");
                 Assert.Equal("P" + bare.ToString("0000"), gv.GetRowCellValue(row, "ProductCode"));
                 Assert.Matches("^69[0-9]{11}$", gv.GetRowCellValue(row, "BarCode").ToString());
@@ -267,7 +258,7 @@ namespace NorleVo.Tests
             WithProducts(sort, (f, gv) => gv.Export(DevExpress.XtraPrinting.ExportTarget.Xls, file));
             WithProducts(into, (f, gv) =>
             {
-                Answering(() => Dialog<Fm_ProductInfo_Import>(() => Press(f, "tsb_Import"), i =>
+                Answering(() => Dialog<Fm_ProductInfo_Import>(() => Ui.ClickTool(f, "tsb_Import"), i =>
                 {
                     Type(i, "be_File", file);
                     Ui.Click(i, "btnOK");
@@ -299,22 +290,22 @@ namespace NorleVo.Tests
                 {
                     Assert.IsType<Rpt_Product_BarCode>(p.Report);
                     printed = (DataTable)p.Report.DataSource;
-                    Press(p, "tsb_Close");
+                    Ui.ClickTool(p, "tsb_Close");
                 });
                 Assert.Equal(new[] { "标签甲", "标签乙" }, printed.Rows.Cast<DataRow>().Select(r => r["商品名称"]));
                 Assert.Equal("T9-502", printed.Rows[1]["商品编码"]);
                 int items = print.DropDownItems.Count;
-                Dialog<Fm_ReportList>(() => Press(f, "tsb_ReportDesign"), d =>
+                Dialog<Fm_ReportList>(() => Ui.ClickTool(f, "tsb_ReportDesign"), d =>
                 {
-                    Press(d, "tsb_Add");
-                    Press(d, "tsb_Close");
+                    Ui.ClickTool(d, "tsb_Add");
+                    Ui.ClickTool(d, "tsb_Close");
                 });
                 Assert.Equal(items + 1, print.DropDownItems.Count);
                 Dialog<Fm_Report_Preview>(() => print.DropDownItems[items].PerformClick(), p =>
                 {
                     Assert.Equal(new Rpt_Product_BarCode().LayoutText, p.Report.LayoutText);
                     Assert.Equal(2, ((DataTable)p.Report.DataSource).Rows.Count);
-                    Press(p, "tsb_Close");
+                    Ui.ClickTool(p, "tsb_Close");
                 });
             });
         }
@@ -347,8 +338,8 @@ namespace NorleVo.Tests
             Dialog<Fm_Select_Storage_Product>(() => multi.ShowDialog(), p =>
             {
                 showSort(p);
-                Answering(() => Press(p, "tsb_Ok"));
-                Dialog<Fm_ProductInfoEdit>(() => Press(p, "tsb_Add"), e =>
+                Answering(() => Ui.ClickTool(p, "tsb_Ok"));
+                Dialog<Fm_ProductInfoEdit>(() => Ui.ClickTool(p, "tsb_Add"), e =>
                 {
                     Type(e, "txt_ProductName", "皮带9");
                     Ui.Click(e, "btnOK");
@@ -356,7 +347,7 @@ namespace NorleVo.Tests
                 GridView gv = Ui.Get<GridView>(p, "gv");
                 gv.SetRowCellValue(0, "IsSel", true);
                 gv.SetRowCellValue(1, "IsSel", true);
-                Press(p, "tsb_Ok");
+                Ui.ClickTool(p, "tsb_Ok");
             });
             Assert.True(multi.IsMultiSelect);
             Assert.Equal(new[] { "齿轮", "链条" }, multi.SelRow.Select(r => r["ProductName"]));
@@ -391,14 +382,14 @@ namespace NorleVo.Tests
             WithForm<Fm_Product_Bom>("btn_BomList", f =>
             {
                 GridView list = Ui.Get<GridView>(f, "gv");
-                Answering(() => Dialog<Fm_Product_Bom_Edit>(() => Press(f, "tsb_Add"), e =>
+                Answering(() => Dialog<Fm_Product_Bom_Edit>(() => Ui.ClickTool(f, "tsb_Add"), e =>
                 {
                     Type(e, "txt_BomName", "电机组件9");
                     Pick(() => PressButton(e, "sEdt_Product"), sort, "电机9");
                     GridView lines = Ui.Get<GridView>(e, "gv");
                     foreach (string part in new[] { "螺钉9", "轴9" })
                     {
-                        Press(e, "tsb_Add");
+                        Ui.ClickTool(e, "tsb_Add");
                         Pick(() => PressCell(Ui.Get<RepositoryItemButtonEdit>(e, "riBE_SelectProduct")), sort, part);
                         lines.SetRowCellValue(lines.FocusedRowHandle, "Quantity", 4m);
                         lines.SetRowCellValue(lines.FocusedRowHandle, "LossRate", 0.05m);
@@ -408,11 +399,11 @@ namespace NorleVo.Tests
                 int bom = (int)Find("ProBom", "BomName", "电机组件9")["BomID"];
                 Assert.Equal(motor, Find("ProBom", "BomID", bom)["ProductID"]);
                 list.FocusedRowHandle = list.LocateByValue(0, list.Columns["BomID"], bom);
-                Answering(() => Dialog<Fm_Product_Bom_Edit>(() => Press(f, "tsb_Edit"), e =>
+                Answering(() => Dialog<Fm_Product_Bom_Edit>(() => Ui.ClickTool(f, "tsb_Edit"), e =>
                 {
                     GridView lines = Ui.Get<GridView>(e, "gv");
                     lines.FocusedRowHandle = Names(lines).IndexOf("轴9");
-                    Press(e, "tsb_Delete");
+                    Ui.ClickTool(e, "tsb_Delete");
                     lines.SetRowCellValue(0, "Quantity", 6m);
                     Ui.Click(e, "btnOK");
                 }));
@@ -420,14 +411,14 @@ namespace NorleVo.Tests
                 Assert.Equal(screw, Assert.Single(kept)["ProductID"]);
                 Assert.Equal(6m, kept[0]["Quantity"]);
                 Assert.Equal(0.05m, kept[0]["LossRate"]);
-                Answering(() => Dialog<Fm_Product_Bom_Edit>(() => Press(f, "tsb_Copy"), e =>
+                Answering(() => Dialog<Fm_Product_Bom_Edit>(() => Ui.ClickTool(f, "tsb_Copy"), e =>
                 {
                     Type(e, "txt_BomName", "电机组件9B");
                     Ui.Click(e, "btnOK");
                 }));
                 int copy = (int)Find("ProBom", "BomName", "电机组件9B")["BomID"];
                 Assert.Equal(6m, Find("ProBomDetail", "BomID", copy)["Quantity"]);
-                Answering(() => Press(f, "tsb_Delete"));
+                Answering(() => Ui.ClickTool(f, "tsb_Delete"));
                 Assert.Null(Find("ProBom", "BomID", bom));
                 Assert.Empty(fixture.Store.Rows("ProBomDetail", r => Equals(r["BomID"], bom)));
                 Assert.True(list.LocateByValue(0, list.Columns["BomID"], copy) >= 0);

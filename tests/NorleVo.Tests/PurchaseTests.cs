@@ -87,16 +87,10 @@ namespace NorleVo.Tests
             });
         }
 
-        private static void Press(Form f, string item)
-        {
-            Ui.Get<ToolStripItem>(f, item).PerformClick();
-            Application.DoEvents();
-        }
-
         private static void Search(Form f, string key)
         {
             Ui.Get<ToolStripTextBox>(f, "tsTxtKey").Text = key;
-            Press(f, "tsbQuery");
+            Ui.ClickItem(f, "tsbQuery");
         }
 
         private static int Handle(GridView gv, int id)
@@ -113,28 +107,6 @@ namespace NorleVo.Tests
             foreach (int id in ids) grid.Rows[Handle(gv, id)].Selected = true;
         }
 
-        /// <summary>Answers the next file dialog (Mono's own form, once its file name box and button are there) with the path.</summary>
-        private static Timer AnswerFileDialog(string path)
-        {
-            Func<Control, IEnumerable<Control>> all = null;
-            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-            Timer t = new Timer { Interval = 50 };
-            int ticks = 0;
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
-                ComboBox name = f == null ? null : all(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                Button ok = f?.AcceptButton as Button;
-                // Mono's file dialog deadlocks when closed while it still makes its thumbnails: answered a second after it shows.
-                if (name == null || ok == null || ++ticks < 20) return;
-                t.Stop();
-                name.Text = path;
-                ok.PerformClick();
-            };
-            t.Start();
-            return t;
-        }
-
         [Fact]
         public void Request_names_a_custom_field_adds_a_PO_with_lines_and_an_attachment_then_edits_it()
         {
@@ -149,7 +121,7 @@ namespace NorleVo.Tests
                     Ui.Get<Control>(d, "txt_CustomField1").Text = "项目";
                     Ui.Click(d, "btnOK");
                 }))
-                    Press(f, "tsb_CustomFieldSet");
+                    Ui.ClickItem(f, "tsb_CustomFieldSet");
                 Assert.Equal("项目", gv.Columns["CustomField1"].Caption);
                 Assert.True(gv.Columns["CustomField1"].Visible);
 
@@ -162,17 +134,17 @@ namespace NorleVo.Tests
                     GridView lines = Ui.Get<GridView>(d, "gv");
                     foreach (int product in new[] { 1, 2 })
                     {
-                        Press(d, "tsb_AddLine");
+                        Ui.ClickItem(d, "tsb_AddLine");
                         lines.SetRowCellValue(lines.FocusedRowHandle, "ProductID", product);
                         lines.SetRowCellValue(lines.FocusedRowHandle, "QUANTITY", product * 10m);
                     }
                     Assert.Equal("P0002", lines.GetRowCellValue(1, "ProductCode"));
                     Assert.Equal(900m, Convert.ToDecimal(lines.GetRowCellValue(1, "AMOUNT")));
-                    using (AnswerFileDialog(file))
-                        Press(d, "tsb_AddFile");
+                    using (Ui.AnswerFileDialog(file))
+                        Ui.ClickItem(d, "tsb_AddFile");
                     Ui.Click(d, "btnOK");
                 }))
-                    Press(f, "tsbAdd");
+                    Ui.ClickItem(f, "tsbAdd");
                 Search(f, "添加测试");
                 Assert.Equal(1, gv.RowCount);
                 Assert.Equal(905m, gv.GetRowCellValue(0, "Amount"));
@@ -190,11 +162,11 @@ namespace NorleVo.Tests
                 {
                     GridView lines = Ui.Get<GridView>(d, "gv");
                     lines.FocusedRowHandle = 0;
-                    Press(d, "tsb_DeleteLine");
+                    Ui.ClickItem(d, "tsb_DeleteLine");
                     lines.SetRowCellValue(0, "QUANTITY", 3m);
                     Ui.Click(d, "btnOK");
                 }))
-                    Press(f, "tsbEdit");
+                    Ui.ClickItem(f, "tsbEdit");
                 Assert.Equal(135m, gv.GetRowCellValue(0, "Amount"));
             });
             DataRow line = Assert.Single(Lines(id));
@@ -216,7 +188,7 @@ namespace NorleVo.Tests
                     Assert.True(d.Visible);
                     Ui.Click(d, "btnCancel");
                 }))
-                    Press(f, "tsbAdd");
+                    Ui.ClickItem(f, "tsbAdd");
             });
             Assert.Equal(new[] { "请选择供应商", "请添加采购明细" }, messages);
         }
@@ -230,10 +202,10 @@ namespace NorleVo.Tests
                 GridView gv = Ui.Get<GridView>(f, "gv");
                 Search(f, "批量测试");
                 Select(gv, a, b);
-                Press(f, "tsb_Submit");
+                Ui.ClickItem(f, "tsb_Submit");
                 Assert.Equal(1, gv.RowCount);
                 Select(gv, c);
-                Press(f, "tsbDelete");
+                Ui.ClickItem(f, "tsbDelete");
                 Assert.Equal(0, gv.RowCount);
             });
             Assert.Equal(new[] { "您确认提交当前采购申请吗？", "您确认删除当前采购申请吗？" }, messages);
@@ -252,7 +224,7 @@ namespace NorleVo.Tests
                 Search(f, "状态测试");
                 Select(Ui.Get<GridView>(f, "gv"), a);
                 Po(a)["Status"] = 2;
-                Press(f, "tsbDelete");
+                Ui.ClickItem(f, "tsbDelete");
             });
             Assert.Equal(2, Po(a)["Status"]);
             Open<Fm_PO_Exam>("btn_PO_Exam", f =>
@@ -264,7 +236,7 @@ namespace NorleVo.Tests
                     d.InputText = "再批一次";
                     Ui.Click(d, "btnOK");
                 }))
-                    Press(f, "tsb_Submit");
+                    Ui.ClickItem(f, "tsb_Submit");
             });
             Assert.Equal(3, Po(b)["Status"]);
             Assert.Equal(DBNull.Value, Po(b)["ExamIdea"]);
@@ -285,16 +257,16 @@ namespace NorleVo.Tests
                 using (Ui.WhenShown<Fm_PO_Import>(d =>
                 {
                     ButtonEdit file = Ui.Get<ButtonEdit>(d, "be_File");
-                    using (AnswerFileDialog(bad))
+                    using (Ui.AnswerFileDialog(bad))
                         file.Controls.OfType<Button>().Single().PerformClick();
                     Ui.Click(d, "btnOK");
                     Assert.True(d.Visible);
-                    using (AnswerFileDialog(good))
+                    using (Ui.AnswerFileDialog(good))
                         file.Controls.OfType<Button>().Single().PerformClick();
                     Assert.Equal(3, Ui.Get<GridView>(d, "gv").RowCount);
                     Ui.Click(d, "btnOK");
                 }))
-                    Press(f, "tsb_Import");
+                    Ui.ClickItem(f, "tsb_Import");
             });
             Assert.Equal(new[] { "第1行：商品编码“P9999”不存在", "导入成功，共生成2张采购订单" }, messages);
             List<DataRow> pos = Store.Rows("PoLines", r => Equals(r["Remark"], "导入测试")).GroupBy(r => r["PO_HEADER_ID"]).Select(g => Po((int)g.Key)).ToList();
@@ -319,7 +291,7 @@ namespace NorleVo.Tests
                         d.InputText = step.Item3;
                         Ui.Click(d, "btnOK");
                     }))
-                        Press(f, step.Item2);
+                        Ui.ClickItem(f, step.Item2);
                     Assert.True(Handle(gv, step.Item1) < 0);
                 }
                 Select(gv, c);
@@ -328,9 +300,9 @@ namespace NorleVo.Tests
                     Assert.Equal(Po(c)["PO_SN"], Ui.Get<Control>(d, "txt_Sn").Text);
                     Assert.Equal("东方材料厂", Ui.Get<Control>(d, "txt_Vendor_Name").Text);
                     Assert.Equal(2, Ui.Get<GridView>(d, "gv").RowCount);
-                    Press(d, "tsb_Submit");
+                    Ui.ClickItem(d, "tsb_Submit");
                 }))
-                    Press(f, "tsb_Detail");
+                    Ui.ClickItem(f, "tsb_Detail");
             });
             Assert.Equal(3, Po(a)["Status"]);
             Assert.Equal("同意采购", Po(a)["ExamIdea"]);
@@ -382,7 +354,7 @@ namespace NorleVo.Tests
                 Assert.Equal(new object[] { "电子件", 5m, 52m, "包材", 100m, 20m },
                     dt.Rows.Cast<DataRow>().SelectMany(r => new[] { r["SortName"], r["Quantity"], r["Amount"] }));
                 Assert.Same(dt, Ui.Get<ChartControl>(f, "chart").Series[1].DataSource);
-                using (AnswerFileDialog(jpg))
+                using (Ui.AnswerFileDialog(jpg))
                     Ui.Click(f, "btn_Export");
             });
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(jpg).Take(2));

@@ -69,9 +69,7 @@ namespace NorleVo.Tests
         private static void AddLine(Fm_SaleOrder_Add f, int productID, string name, decimal quantity, decimal price)
         {
             GridView gv = Ui.Get<GridView>(f, "gv");
-            // The editor's row buttons act on their toolbar's ItemClicked, which a mouse click raises and PerformClick does not.
-            ToolStripItem add = Ui.Get<ToolStripItem>(f, "tsb_Add");
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(add.Owner, new object[] { new ToolStripItemClickedEventArgs(add) });
+            Ui.ClickTool(f, "tsb_Add");
             int row = gv.RowCount - 1;
             gv.FocusedRowHandle = row;
             gv.SetRowCellValue(row, "ProductID", productID);
@@ -208,22 +206,8 @@ namespace NorleVo.Tests
                 Ui.Click(f, "btn_Search");
                 Assert.Equal("直营店 30 30;淘宝店 10 12", rows());
 
-                SaveFileDialog sd = Ui.Get<SaveFileDialog>(f, "SD");
-                // Mono's file dialog deadlocks when closed while it still makes its thumbnails: answered a second after it shows.
-                int ticks = 0;
-                using (Timer answer = new Timer { Interval = 50 })
-                {
-                    answer.Tick += (s, e) =>
-                    {
-                        Form dialog = (Form)typeof(CommonDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sd);
-                        if (dialog == null || !dialog.Visible || ++ticks < 20) return;
-                        answer.Stop();
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sd)).Text = file;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sd)).PerformClick();
-                    };
-                    answer.Start();
+                using (Ui.AnswerFileDialog(file))
                     Ui.Click(f, "btn_Export");
-                }
             });
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(file).Take(2));
             File.Delete(file);

@@ -33,12 +33,6 @@ namespace NorleVo.Tests
             FormCurrentUser.MemberID = 0;
         }
 
-        private static void Press(object owner, string item)
-        {
-            Ui.Get<ToolStripItem>(owner, item).PerformClick();
-            Application.DoEvents();
-        }
-
         private static void Call(object form, string handler, params object[] args)
         {
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
@@ -50,7 +44,7 @@ namespace NorleVo.Tests
             Ui.Get<BarItem>(main, button).PerformClick();
             object list = main.MdiChildren.OfType<TList>().Single();
             using (Ui.WhenShown(act))
-                Press(list, "tsbAdd");
+                Ui.ClickItem(list, "tsbAdd");
         }
 
         /// <summary>Focuses the list's row of the receipt and submits it (the confirmation is answered OK).</summary>
@@ -59,7 +53,7 @@ namespace NorleVo.Tests
             Form f = main.MdiChildren.Single(x => x.GetType() == list);
             GridView gv = Ui.Get<GridView>(f, "gv");
             gv.FocusedRowHandle = gv.LocateByValue(0, gv.Columns["StorageListSN"], sn);
-            Press(f, "tsb_Submit");
+            Ui.ClickItem(f, "tsb_Submit");
         }
 
         private DataRow Receipt(string paperCode)

@@ -42,29 +42,18 @@ namespace NorleVo.Tests
             });
         }
 
-        /// <summary>Clicks the toolbar button as the mouse does: its tool strip's ItemClicked, then its Click (under Mono
-        /// PerformClick raises only Click).</summary>
-        private static void Tool(Form f, string button)
-        {
-            ToolStripItem item = Ui.Get<ToolStripItem>(f, button);
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
-            item.PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Clicks the toolbar button; the dialog T it opens is handled by act.</summary>
         private static void Tool<T>(Form f, string button, Action<T> act) where T : Form
         {
             using (Ui.WhenShown(act))
-                Tool(f, button);
+                Ui.ClickTool(f, button);
         }
 
         /// <summary>Adds a line with 添加行 and picks the product in it from the grid's list, as the user does.</summary>
         private static GridView AddLine(Form f, int productID)
         {
             GridView gv = Ui.Get<GridView>(f, "gv");
-            Tool(f, "tsb_Add");
+            Ui.ClickTool(f, "tsb_Add");
             typeof(GridView).GetMethod("Pick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(gv, new object[] { gv.FocusedRowHandle, gv.Columns["ProductID"], productID });
             return gv;
@@ -89,7 +78,7 @@ namespace NorleVo.Tests
             {
                 Tool<Fm_Check_Edit>(f, "tsb_Add", d =>
                 {
-                    Tool(d, "tsb_Add");
+                    Ui.ClickTool(d, "tsb_Add");
                     Ui.Get<SearchLookUpEdit>(d, "sEdt_Storage").EditValue = 1;
                     Ui.Get<Control>(d, "te_CheckTitle").Text = "年终盘点";
                     AddLine(d, 1).SetRowCellValue(0, "RealQuantity", 990m);
@@ -107,14 +96,14 @@ namespace NorleVo.Tests
                 int receiptLines = fixture.Store["InvStorageDetail"].Rows.Count;
                 Tool<Fm_Check_Edit>(f, "tsb_Edit", d =>
                 {
-                    Tool(d, "tsb_Delete");
+                    Ui.ClickTool(d, "tsb_Delete");
                     Ui.Get<GridView>(d, "gv").SetRowCellValue(0, "RealQuantity", 49m);
                     Ui.Click(d, "btnOK");
                 });
                 Assert.Equal(new[] { -1m }, Lines("InvCheckDetail", "CheckID", id, "Quantity"));
                 Assert.Equal(receiptLines, fixture.Store["InvStorageDetail"].Rows.Count);
 
-                Tool(f, "tsb_Submit");
+                Ui.ClickTool(f, "tsb_Submit");
                 Assert.Equal(2, Document("InvCheck", "CheckID", id)["Status"]);
                 Assert.True(gv.LocateByValue(0, gv.Columns["CheckID"], id) < 0);
             });
@@ -143,7 +132,7 @@ namespace NorleVo.Tests
                 Assert.Equal(new object[] { 1, 2, "王五", 1 }, new[] { move["SourceStorageID"], move["DestStorageID"], move["Manager"], move["Status"] });
                 Assert.Equal(new[] { 30m, 4m }, Lines("InvMoveDetail", "MoveID", id, "Quantity"));
 
-                Tool(f, "tsb_Submit");
+                Ui.ClickTool(f, "tsb_Submit");
                 Assert.Equal(2, move["Status"]);
             });
         }
@@ -160,7 +149,7 @@ namespace NorleVo.Tests
                 GridView gv = Ui.Get<GridView>(f, "gv");
                 gv.FocusedRowHandle = gv.LocateByValue(0, gv.Columns["CheckID"], check["CheckID"]);
                 check["Status"] = 2;
-                Tool(f, "tsb_Delete");
+                Ui.ClickTool(f, "tsb_Delete");
                 Assert.Equal(new[] { "您确认删除选中的盘点单吗？", "盘点单已提交，不能修改" }, messages);
             });
             Assert.NotNull(Document("InvCheck", "CheckID", (int)check["CheckID"]));

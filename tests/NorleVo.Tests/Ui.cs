@@ -20,6 +20,22 @@ namespace NorleVo.Tests
             Application.DoEvents();
         }
 
+        public static void ClickItem(object owner, string item)
+        {
+            Get<ToolStripItem>(owner, item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks a tool bar item as the mouse does: its tool bar's ItemClicked, then its Click (under Mono
+        /// PerformClick raises only Click).</summary>
+        public static void ClickTool(Form f, string item)
+        {
+            ToolStripItem i = Get<ToolStripItem>(f, item);
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(i.Owner, new object[] { new ToolStripItemClickedEventArgs(i) });
+            i.PerformClick();
+            Application.DoEvents();
+        }
+
         /// <summary>While the returned timer runs, every message box is answered with the button named and its text recorded.</summary>
         public static Timer AnswerMessages(List<string> texts, string button = "OK")
         {
@@ -36,6 +52,28 @@ namespace NorleVo.Tests
         {
             Timer t = null;
             t = Whenever(f => f is T, f => { t.Stop(); act((T)f); });
+            return t;
+        }
+
+        /// <summary>Answers the next file dialog (Mono's own form, once its file name box and button are there) with the path.</summary>
+        public static Timer AnswerFileDialog(string path)
+        {
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            Timer t = new Timer { Interval = 50 };
+            int ticks = 0;
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
+                ComboBox name = f == null ? null : all(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                Button ok = f?.AcceptButton as Button;
+                // Mono's file dialog deadlocks when closed while it still makes its thumbnails: answered a second after it shows.
+                if (name == null || ok == null || ++ticks < 20) return;
+                t.Stop();
+                name.Text = path;
+                ok.PerformClick();
+            };
+            t.Start();
             return t;
         }
 

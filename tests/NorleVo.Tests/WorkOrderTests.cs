@@ -24,15 +24,6 @@ namespace NorleVo.Tests
             Ui.Login("1", "gd", "gd");
         }
 
-        /// <summary>Clicks a tool bar item as a user does: its tool bar's ItemClicked and its Click.</summary>
-        private static void Press(Form f, string item)
-        {
-            ToolStripItem i = Ui.Get<ToolStripItem>(f, item);
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(i.Owner, new object[] { new ToolStripItemClickedEventArgs(i) });
-            i.PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Does act on the dialog of type T that open opens.</summary>
         private static void Dialog<T>(Action open, Action<T> act) where T : Form
         {
@@ -93,7 +84,7 @@ namespace NorleVo.Tests
         {
             List<Fm_WL_Planned_Delivery>("barButtonItem93", list =>
             {
-                Dialog<Fm_WL_Planned_Delivery_Add>(() => Press(list, "tsbAdd"), f =>
+                Dialog<Fm_WL_Planned_Delivery_Add>(() => Ui.ClickTool(list, "tsbAdd"), f =>
                 {
                     Ui.Click(f, "btnOK");
                     Dialog<Fm_Select_Product>(() => Ui.Get<ButtonEdit>(f, "sEdt_ProdutCode").Controls.OfType<Button>().First().PerformClick(), p =>
@@ -106,7 +97,7 @@ namespace NorleVo.Tests
                     GridView gv = Ui.Get<GridView>(f, "gv");
                     foreach (object[] line in new[] { new object[] { 1, 4, 200m, 0.05m, 60m }, new object[] { 2, 2, 100m, 0m, 55m } })
                     {
-                        Press(f, "tsb_Add");
+                        Ui.ClickTool(f, "tsb_Add");
                         int row = gv.FocusedRowHandle;
                         gv.SetRowCellValue(row, "ProductID", line[0]);
                         gv.SetRowCellValue(row, "Modulus", line[1]);
@@ -127,12 +118,12 @@ namespace NorleVo.Tests
                 Focus(lv, "WL_MainID", id);
                 Assert.Equal("直流电机", lv.GetRowCellValue(lv.FocusedRowHandle, "ProductName"));
                 messages.Clear();
-                Dialog<Fm_WL_Planned_Delivery_Add>(() => Press(list, "tsbEdit"), f =>
+                Dialog<Fm_WL_Planned_Delivery_Add>(() => Ui.ClickTool(list, "tsbEdit"), f =>
                 {
                     Assert.Equal(m["WL_SN"], Ui.Get<Control>(f, "txt_WL_SN").Text);
                     GridView gv = Ui.Get<GridView>(f, "gv");
                     gv.FocusedRowHandle = 1;
-                    Press(f, "tsb_Delete");
+                    Ui.ClickTool(f, "tsb_Delete");
                     Ui.Get<Control>(f, "txt_Remark").Text = "改过";
                     Ui.Click(f, "btnOK");
                 });
@@ -152,7 +143,7 @@ namespace NorleVo.Tests
                 foreach (int id in new[] { issued, planned })
                 {
                     Focus(gv, "WL_MainID", id);
-                    Press(list, "tsbDelete");
+                    Ui.ClickTool(list, "tsbDelete");
                 }
                 Assert.Equal(new[] { "您确认删除当前工单吗？", "工单已发料，不能删除", "您确认删除当前工单吗？" }, messages);
                 Assert.NotNull(Row("WlMain", "WL_MainID", issued));
@@ -174,7 +165,7 @@ namespace NorleVo.Tests
                 foreach (string button in new[] { "btnOK", "btn_Complete" })
                 {
                     Focus(lv, "WL_MainID", id);
-                    Dialog<Fm_WL_Real_Send_Add>(() => Press(list, "tsb_Send"), f =>
+                    Dialog<Fm_WL_Real_Send_Add>(() => Ui.ClickTool(list, "tsb_Send"), f =>
                     {
                         GridView gv = Ui.Get<GridView>(f, "bgv");
                         Assert.Equal(2, gv.RowCount);
@@ -238,10 +229,10 @@ namespace NorleVo.Tests
             List<Fm_WL_Finished>("barButtonItem97", list =>
             {
                 Ui.Get<ToolStripTextBox>(list, "tsTxtKey").Text = "GD-FIN-1";
-                Press(list, "tsbQuery");
+                Ui.ClickTool(list, "tsbQuery");
                 GridView gv = Ui.Get<GridView>(list, "gv");
                 Assert.Equal(1, gv.RowCount);
-                Dialog<Fm_WL_Finished_Add>(() => Press(list, "tsbAdd"), f =>
+                Dialog<Fm_WL_Finished_Add>(() => Ui.ClickTool(list, "tsbAdd"), f =>
                 {
                     Assert.Equal("GD-FIN-1", Ui.Get<Control>(f, "txt_WL_SN").Text);
                     Ui.Get<CalcEdit>(f, "txt_Quantity").Value = 30;
@@ -252,7 +243,7 @@ namespace NorleVo.Tests
                 });
                 Assert.Equal(new[] { "请选择仓库", "保存成功!" }, messages);
                 Assert.Equal(30m, gv.GetRowCellValue(0, "TotalQuantity"));
-                Dialog<Fm_WL_Finished_View>(() => Press(list, "tsb_View"), f =>
+                Dialog<Fm_WL_Finished_View>(() => Ui.ClickTool(list, "tsb_View"), f =>
                 {
                     GridView fv = Ui.Get<GridView>(f, "gv");
                     Assert.Equal(new object[] { "备件仓", 30m, "工单员" }, new[] { fv.GetRowCellValue(0, "StorageName"), fv.GetRowCellValue(0, "Quantity"), fv.GetRowCellValue(0, "HandMan") });
@@ -277,7 +268,7 @@ namespace NorleVo.Tests
             Fm_WL_Planned_Delivery_Add f = new Fm_WL_Planned_Delivery_Add();
             f.Show();
             Ui.Get<Control>(f, "te_OrderQuantity").Text = "1000";
-            Dialog<Fm_Outbound_Bom>(() => Press(f, "tsb_Bom"), d =>
+            Dialog<Fm_Outbound_Bom>(() => Ui.ClickTool(f, "tsb_Bom"), d =>
             {
                 Focus(Ui.Get<GridView>(d, "gv"), "BomID", bom["BomID"]);
                 Ui.Click(d, "btnOK");
