@@ -358,6 +358,7 @@ namespace NorleVo.Tests
                     Ui.Click(f, "btn_Export");
             });
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(jpg).Take(2));
+            File.Delete(jpg);
         }
     }
 }

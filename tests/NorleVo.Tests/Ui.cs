@@ -55,23 +55,43 @@ namespace NorleVo.Tests
             return t;
         }
 
-        /// <summary>Answers the next file dialog (Mono's own form, once its file name box and button are there) with the path.</summary>
+        /// <summary>Answers the next file dialog (Mono's own form) with the path once it is ready: its folder listed and its
+        /// thumbnail thread not inside a call to the dialog, which it makes holding the lock that closing the dialog takes
+        /// (answered then, the two wait on each other). The lock is held while answering. Throws, rather than wait on,
+        /// when nothing is answered in 30 s.</summary>
         public static Timer AnswerFileDialog(string path)
         {
             Func<Control, IEnumerable<Control>> all = null;
             all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            Func<object, string, object> field = (o, name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
             Timer t = new Timer { Interval = 50 };
-            int ticks = 0;
+            DateTime deadline = DateTime.Now.AddSeconds(30);
             t.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "DialogForm");
                 ComboBox name = f == null ? null : all(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                 Button ok = f?.AcceptButton as Button;
-                // Mono's file dialog deadlocks when closed while it still makes its thumbnails: answered a second after it shows.
-                if (name == null || ok == null || ++ticks < 20) return;
-                t.Stop();
-                name.Text = path;
-                ok.PerformClick();
+                Control view = f == null ? null : all(f).FirstOrDefault(c => c.GetType().Name == "MWFFileView");
+                object thumbs = view == null ? null : field(view, "thumbCreator");
+                object busy = thumbs == null ? null : field(thumbs, "lockobject");
+                if (busy != null && System.Threading.Monitor.TryEnter(busy))
+                {
+                    try
+                    {
+                        t.Stop();
+                        name.Text = path;
+                        ok.PerformClick();
+                    }
+                    finally
+                    {
+                        System.Threading.Monitor.Exit(busy);
+                    }
+                }
+                else if (DateTime.Now > deadline)
+                {
+                    t.Stop();
+                    throw new TimeoutException(f == null ? "no file dialog came" : "the file dialog never got ready");
+                }
             };
             t.Start();
             return t;
