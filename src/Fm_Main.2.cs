@@ -358,8 +358,8 @@ namespace NorleVo
                     // shown as a tab.
                     form.TopLevel = false;
                     form.Dock = DockStyle.Fill;
-                    form.Visible = true;
                     form.MdiParent = this;
+                    form.Visible = true;
                     form.Show();
                 }
             }

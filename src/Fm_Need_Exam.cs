@@ -122,8 +122,8 @@ namespace NorleVo
                     FormBase _FormBase = (FormBase)System.Reflection.Assembly.Load("NorleVo").CreateInstance(FormName);
                     _FormBase.TopLevel = false;   //指定要创建的窗体类型不是容器类
                     _FormBase.Dock = System.Windows.Forms.DockStyle.Fill;   //让窗口充满父容器
-                    _FormBase.Visible = true;    //显示出来
                     _FormBase.MdiParent = this.MainForm;   //让新窗口的父亲是指定的父窗口
+                    _FormBase.Visible = true;    //显示出来
                     _FormBase.Show();    //显示
                 }
             }

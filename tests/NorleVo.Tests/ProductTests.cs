@@ -173,11 +173,16 @@ namespace NorleVo.Tests
                 Assert.Equal("M10", gv.GetRowCellValue(gv.FocusedRowHandle, "ProductSpec"));
                 Assert.Equal(Find("ProductInfo", "ProductName", "六角螺栓")["ProductSpecImg"], Find("ProductInfo", "ProductName", "长螺栓")["ProductSpecImg"]);
 
+                // Three pages: each click of the pager moves one page (its handler is attached once, in Load).
+                Product(sort, "短螺栓", "T9-003");
                 f.PageSize = 1;
                 tree.FocusedNode = tree.FindNodeByKeyID(other);
                 tree.FocusedNode = tree.FindNodeByKeyID(sort);
                 Assert.Equal(new[] { "六角螺栓" }, Names(gv));
                 Ui.ClickTool(f, "bindingNavigatorMoveNextItem");
+                Assert.Equal(new[] { "长螺栓" }, Names(gv));
+                Ui.ClickTool(f, "bindingNavigatorMoveNextItem");
+                Ui.ClickTool(f, "bindingNavigatorMovePreviousItem");
                 Assert.Equal(new[] { "长螺栓" }, Names(gv));
                 Dialog<Fm_SelectProductSort>(() => Ui.ClickTool(f, "tsb_EditProductSort"), s =>
                 {
