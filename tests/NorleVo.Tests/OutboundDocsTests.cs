@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using NorleVo.AlneLix;
@@ -77,12 +78,12 @@ namespace NorleVo.Tests
             return t.Rows.Cast<DataRow>().Where(r => Equals(r["BillNo"], list["OutboundListSN"])).Select(r => (string)r["FormName"]).Single();
         }
 
-        /// <summary>A sales order of the customer in the status, with lines of (product, quantity, price); returns the lines' RecIDs.</summary>
+        /// <summary>A sales order of 华东贸易公司 (customer 1) in the status, with lines of (product, quantity, price); returns the lines' RecIDs.</summary>
         private int[] Order(string sn, int status, params decimal[] lines)
         {
             DataRow o = fixture.Store.Insert("TbOrderInfo", "OrderID");
             o["OrderSN"] = sn;
-            o["CustomerID"] = 2;
+            o["CustomerID"] = 1;
             o["Status"] = status;
             List<int> recs = new List<int>();
             for (int i = 0; i < lines.Length; i += 3)
@@ -125,11 +126,11 @@ namespace NorleVo.Tests
         [Fact]
         public void Sale_against_an_order_ships_two_ticked_lines_of_the_approved_order_and_leaves_the_rest_to_ship()
         {
-            int[] recs = Order("SO-T16", 3, 1, 30, 2, 2, 4, 120);
+            int[] recs = { 1, 2 }; // the seeded approved order SO20261206001 of 华东贸易公司: 200 × P0001 at 1, 5 × P0002 at 80
             int draft = Order("SO-T16-DRAFT", 2, 1, 7, 2)[0];
             AddFromList<Fm_Outbound_Sale_HasOrder, Fm_Outbound_Sale_HasOrder_Add>("barButtonItem69", a =>
             {
-                using (Ui.WhenShown<Fm_SelectCustomer>(c => { Focus(Ui.Get<GridView>(c, "gv"), "CustomerID", 2); Ui.Click(c, "btnOK"); }))
+                using (Ui.WhenShown<Fm_SelectCustomer>(c => { Focus(Ui.Get<GridView>(c, "gv"), "CustomerID", 1); Ui.Click(c, "btnOK"); }))
                     Press(a, "sEdt_Customer");
                 GridView gv = Ui.Get<GridView>(a, "gv");
                 Assert.True(gv.LocateByValue(0, gv.Columns["RecID"], draft) < 0);
@@ -140,18 +141,18 @@ namespace NorleVo.Tests
                     a.GetType().GetMethod("riCE_IsSel_EditValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(a, new object[] { new CheckEdit { Checked = true }, EventArgs.Empty });
                     Assert.Equal(1, gv.GetRowCellValue(row, "StorageID"));
                 }
-                gv.SetRowCellValue(gv.LocateByValue(0, gv.Columns["RecID"], recs[0]), "OutQuantity", 10m);
+                gv.SetRowCellValue(gv.LocateByValue(0, gv.Columns["RecID"], recs[0]), "OutQuantity", 150m);
                 Ui.Get<SearchLookUpEdit>(a, "slue_Dealer").EditValue = 1;
                 Ui.Click(a, "btnOK");
             }, list =>
             {
-                DataRow h = Submit(list, "SO-T16", 14m, 500m);
-                Assert.Equal(new object[] { 31, 1, "北方商行", "直营店" }, new[] { h["OutboundTypeID"], h["HasOrder"], h["OrgName"], h["DealerName"] });
+                DataRow h = Submit(list, "SO20261206001", 155m, 550m);
+                Assert.Equal(new object[] { 31, 1, "华东贸易公司", "直营店" }, new[] { h["OutboundTypeID"], h["HasOrder"], h["OrgName"], h["DealerName"] });
                 Assert.Equal("Fm_Outbound_Sale_HasOrder_Exam", PendingForm(h));
             });
             Assert.Equal(new[] { "保存成功!", "您确认提交当前出库单吗？" }, messages);
-            DataTable left = FormCommon.GetServiceClient().TbOrderGoodsGetCanOut(out status, out mesg, FormCommon.VerifyCode, 2);
-            Assert.Equal(new object[] { 20m }, left.Select("RecID IN (" + string.Join(",", recs) + ")").Select(r => r["AllowQuantity"]).ToArray());
+            DataTable left = FormCommon.GetServiceClient().TbOrderGoodsGetCanOut(out status, out mesg, FormCommon.VerifyCode, 1);
+            Assert.Equal(new object[] { 50m }, left.Select("RecID IN (" + string.Join(",", recs) + ")").Select(r => r["AllowQuantity"]).ToArray());
         }
 
         [Fact]
@@ -166,6 +167,7 @@ namespace NorleVo.Tests
                 "T16002,tb_buyer16,,5,卖家已发货，等待买家确认,,张三,上海市1号,,13800000001,,,,,\r\n" +
                 "T16003,北方商行,,90,交易关闭,,李四,北京市2号,,,,,,,\r\n");
             File.WriteAllText(items, "订单编号,标题,价格,购买数量,商家编码,备注\r\nT16001,螺丝,5,2,P0001,\r\nT16001,电机,100,1,P0002,\r\nT16002,螺丝,5,1,P0001,\r\nT16003,电机,90,1,P0002,\r\n");
+            Ui.Login("1", "wl", "wl"); // the logistics clerk: the designer hides the import's group, the right shows it
             AddFromList<Fm_Outbound_Taobao_Import, Fm_Outbound_Taobao_Import_SelFile>("barButtonItem18", d =>
             {
                 Ui.Get<Control>(d, "be_SelectTrdeFile").Text = orders;
@@ -174,6 +176,7 @@ namespace NorleVo.Tests
                 Ui.Click(d, "btnOK");
             }, list =>
             {
+                Assert.True(Ui.Get<RibbonPageGroup>(list.MdiParent, "ribbonPageGroup16").Visible);
                 GridView gv = Ui.Get<GridView>(list, "gv");
                 Assert.Equal(new object[] { 99m, "上海市1号,2楼" }, new[] { gv.GetRowCellValue(Focus(gv, "SaleOrderSN", "T16001"), "Amount"), gv.GetRowCellValue(gv.FocusedRowHandle, "ConsigneeAddress") });
                 GridView lines = Ui.Get<GridView>(list, "gv2");
