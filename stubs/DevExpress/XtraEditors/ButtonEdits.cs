@@ -218,7 +218,16 @@ namespace DevExpress.XtraEditors
 
         internal override string FormatValue(object value)
         {
-            return value is DateTime ? ((DateTime)value).ToString(Properties.DateFormat) : base.FormatValue(value);
+            // DateTime.MinValue is the NullDate: an empty box.
+            if (value is DateTime) return (DateTime)value == DateTime.MinValue ? "" : ((DateTime)value).ToString(Properties.DateFormat);
+            return base.FormatValue(value);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            // A text set in code that is the NullDate shows as an empty box too.
+            if (!Focused && Text != "" && Equals(EditValue, DateTime.MinValue)) ShowText("");
         }
 
         internal override object ParseText(string text)

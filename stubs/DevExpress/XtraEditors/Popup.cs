@@ -42,6 +42,14 @@ namespace DevExpress.StandIn
             return popup;
         }
 
+        /// <summary>Closes the drop-down. Mono ignores Close() while a modal dialog other than this form is the active
+        /// form, so the drop-down is disposed instead.</summary>
+        internal new void Close()
+        {
+            if (Current == this) Current = null;
+            Dispose();
+        }
+
         protected override void OnDeactivate(EventArgs e)
         {
             base.OnDeactivate(e);
@@ -166,7 +174,8 @@ namespace DevExpress.StandIn
         internal static void ShowCalendar(Control owner, Rectangle below, object value, Action<DateTime> pick)
         {
             const int cell = 28, head = 24;
-            DateTime chosen = value is DateTime ? ((DateTime)value).Date : DateTime.Today;
+            // The NullDate (DateTime.MinValue) opens the calendar on today, as an empty box does.
+            DateTime chosen = value is DateTime && (DateTime)value != DateTime.MinValue ? ((DateTime)value).Date : DateTime.Today;
             DateTime month = new DateTime(chosen.Year, chosen.Month, 1);
             Panel calendar = new Panel { BackColor = SystemColors.Window, BorderStyle = BorderStyle.FixedSingle };
             Label title = new Label { Bounds = new Rectangle(cell, 0, 5 * cell, head), TextAlign = ContentAlignment.MiddleCenter };

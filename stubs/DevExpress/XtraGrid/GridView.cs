@@ -153,7 +153,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         CurrencyManager manager;
         PropertyDescriptorCollection fields;
         DataGridView hooked;
-        int lastFocused = Invalid, initCount;
+        int? lastFocused = Invalid;
+        int initCount;
         bool writing, rebuilding;
 
         public GridView()
@@ -216,7 +217,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             object source = GridControl.DataSource;
             manager = source == null ? null : (CurrencyManager)GridControl.BindingContext[source];
-            lastFocused = Invalid; // new data: FocusedRowChanged for its first row
+            if (lastFocused != Invalid) lastFocused = null; // new data: FocusedRowChanged for its first row, or for none once emptied
             fields = manager?.GetItemProperties();
             if (manager != null && Columns.Count == 0)
             {
