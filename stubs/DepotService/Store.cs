@@ -64,7 +64,7 @@ namespace DepotService
         }
 
         /// <summary>A document number: the prefix, today's date and a running number of that day, e.g. RK20261214001
-        /// (one above the day's highest, so that a deleted document's number is not given twice).</summary>
+        /// (one above the day's highest: the number of the day's newest document, once it is deleted, is given again).</summary>
         public string NewSN(string table, string column, string prefix)
         {
             string head = prefix + DateTime.Now.ToString("yyyyMMdd");

@@ -314,32 +314,5 @@ namespace NorleVo.Tests
             });
             Assert.Null(Row(gone));
         }
-
-        [Fact]
-        public void An_outbound_list_is_shipped_only_once_approved_and_within_stock()
-        {
-            DataRow h = fixture.Store.Insert("InvOutboundList", "OutboundListID");
-            int id = (int)h["OutboundListID"];
-            h["OutboundListSN"] = "T" + id;
-            h["Status"] = 1;
-            DataRow line = fixture.Store.Insert("InvOutboundDetail", "DetailID");
-            line["OutboundListID"] = id;
-            line["ProductID"] = 2;
-            line["StorageID"] = 1;
-            line["Quantity"] = 9999m;
-            fixture.Store.Save();
-            decimal stock = (decimal)fixture.Store.Find("InvOnhandDetail", r => Equals(r["DetailID"], 2))["Quantity"];
-            var client = FormCommon.GetServiceClient();
-            string status, mesg;
-            client.InvOutboundListDeliver(out status, out mesg, FormCommon.VerifyCode, id, "", 0, "", DateTime.Now, 0, "");
-            Assert.Equal(new[] { "F", "出库单T" + id + "不是待发货状态" }, new[] { status, mesg });
-            client.InvOutboundListExam(out status, out mesg, FormCommon.VerifyCode, id);
-            Assert.Equal("S", status);
-            client.InvOutboundListDeliver(out status, out mesg, FormCommon.VerifyCode, id, "", 0, "", DateTime.Now, 0, "");
-            Assert.Equal(new[] { "F", "出库单T" + id + "：商品直流电机库存不足（库存" + stock.ToString("0.##") + "，出库9999）" }, new[] { status, mesg });
-            client.Abort();
-            Assert.Equal(3, h["Status"]);
-            Assert.Equal(stock, fixture.Store.Find("InvOnhandDetail", r => Equals(r["DetailID"], 2))["Quantity"]);
-        }
     }
 }

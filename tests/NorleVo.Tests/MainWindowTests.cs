@@ -106,6 +106,7 @@ namespace NorleVo.Tests
                     Assert.True(PageVisible(main, "rp_Purchase"));
                     Assert.True(PageVisible(main, "rp_WorkList"));
                     Assert.False(PageVisible(main, "rp_Storage"));
+                    Assert.False(PageVisible(main, "rp_SaleAfter")); // the rights of sh, not his
                     Assert.False(PageVisible(main, "rp_System"));
                 });
             }

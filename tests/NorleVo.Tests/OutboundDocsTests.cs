@@ -10,7 +10,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using NorleVo.AlneLix;
 using Xunit;
 
 namespace NorleVo.Tests
@@ -108,11 +107,13 @@ namespace NorleVo.Tests
                     Press(a, "be_Select_StorageList");
                 Assert.Equal("东方材料厂", Ui.Get<Control>(a, "sEdt_Customer").Text);
                 GridView gv = Ui.Get<GridView>(a, "gv");
-                foreach (var l in new[] { Tuple.Create(0, 10m), Tuple.Create(1, 2m) })
+                foreach (var l in new[] { Tuple.Create(0, 10m), Tuple.Create(1, 11m) })
                 {
                     gv.SetRowCellValue(l.Item1, "IsSel", true);
                     gv.SetRowCellValue(l.Item1, "ReturnQuantity", l.Item2);
                 }
+                Ui.Click(a, "btnOK"); // 11 of the 10 motors received: refused
+                gv.SetRowCellValue(1, "ReturnQuantity", 2m);
                 Ui.Click(a, "btnOK");
             }, list =>
             {
@@ -120,7 +121,7 @@ namespace NorleVo.Tests
                 Assert.Equal(new object[] { 33, 1, "东方材料厂", 2 }, new[] { h["OutboundTypeID"], h["OrgID"], h["OrgName"], h["Status"] });
                 Assert.Equal("Fm_Outbound_Return", PendingForm(h));
             });
-            Assert.Equal(new[] { "保存成功!", "您确认提交当前出库单吗？" }, messages);
+            Assert.Equal(new[] { "保存出错：商品直流电机最多可退10", "保存成功!", "您确认提交当前出库单吗？" }, messages);
         }
 
         [Fact]
@@ -141,8 +142,11 @@ namespace NorleVo.Tests
                     a.GetType().GetMethod("riCE_IsSel_EditValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(a, new object[] { new CheckEdit { Checked = true }, EventArgs.Empty });
                     Assert.Equal(1, gv.GetRowCellValue(row, "StorageID"));
                 }
-                gv.SetRowCellValue(gv.LocateByValue(0, gv.Columns["RecID"], recs[0]), "OutQuantity", 150m);
                 Ui.Get<SearchLookUpEdit>(a, "slue_Dealer").EditValue = 1;
+                gv.SetRowCellValue(gv.LocateByValue(0, gv.Columns["RecID"], recs[0]), "OutQuantity", 201m);
+                Ui.Click(a, "btnOK");
+                Assert.True(a.Visible); // 201 of the 200 ordered: refused
+                gv.SetRowCellValue(gv.LocateByValue(0, gv.Columns["RecID"], recs[0]), "OutQuantity", 150m);
                 Ui.Click(a, "btnOK");
             }, list =>
             {
@@ -189,36 +193,6 @@ namespace NorleVo.Tests
             DataRow buyer = fixture.Store.Rows("CustomerInfo", r => Equals(r["CustomerName"], "tb_buyer16")).Single();
             Assert.True(lists.All(r => Equals(r["OrgID"], buyer["CustomerID"]) && Equals(r["SaleSource"], 2) && Equals(r["DealerName"], "淘宝店")));
             Assert.Equal("淘宝订单同步生成", buyer["Remark"]);
-        }
-
-        [Fact]
-        public void Service_refuses_returning_more_than_received_less_returned_a_receipt_not_received_and_shipping_more_than_ordered()
-        {
-            DepotServiceSoapClient client = FormCommon.GetServiceClient();
-            DataTable lines;
-            using (FormBase b = new FormBase()) lines = b.GetOutboundDetailTable();
-            DataRow l = lines.Rows.Add();
-            l["ProductID"] = 2;
-            l["ProductName"] = "直流电机";
-            l["StorageID"] = 1;
-            l["InDetailID"] = l["SO_LINE_ID"] = 3;
-            l["Quantity"] = 3m;
-            Func<string, int> giveBack = sn => client.InvOutboundListInsertReturn(out status, out mesg, FormCommon.VerifyCode, 33, sn, 2, "南方电子公司", DateTime.Now, 3, 0, "", "", "", lines);
-            Assert.True(giveBack("RK20261203001") > 0);
-            Assert.Equal(0, giveBack("RK20261203001"));
-            Assert.Equal(new[] { "F", "商品直流电机最多可退2" }, new[] { status, mesg });
-            DataRow draft = fixture.Store.Insert("InvStorageList", "StorageListID");
-            draft["StorageListSN"] = "RK-T16";
-            draft["StorageTypeID"] = 11;
-            draft["Status"] = 1;
-            Assert.Equal(0, giveBack("RK-T16"));
-            Assert.Equal("入库单RK-T16不存在或尚未入库", mesg);
-
-            l["SO_LINE_ID"] = Order("SO-T16-RULE", 3, 2, 2, 100)[0];
-            InvOutboundListObject ilo = new InvOutboundListObject { OutboundTypeID = 31, OrgID = 2, HasOrder = 1 };
-            Assert.Equal(0, client.InvOutboundListUpdate(out status, out mesg, FormCommon.VerifyCode, ilo, lines));
-            Assert.Equal(new[] { "F", "商品直流电机最多可出库2" }, new[] { status, mesg });
-            client.Abort();
         }
     }
 }

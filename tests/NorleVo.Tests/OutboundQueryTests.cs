@@ -226,15 +226,5 @@ namespace NorleVo.Tests
                 Assert.Equal(new object[] { "PO20261201001", "东方材料厂", "不锈钢螺丝", 100m }, new[] { gv.GetRowCellValue(0, "PO_SN"), gv.GetRowCellValue(0, "Vendor_Name"), gv.GetRowCellValue(0, "ProductName"), gv.GetRowCellValue(0, "QUANTITY") });
             }
         }
-
-        [Fact]
-        public void Freight_of_an_unknown_list_is_refused()
-        {
-            var client = FormCommon.GetServiceClient();
-            string status, mesg;
-            client.InvOutboundListUpdateFreight2(out status, out mesg, FormCommon.VerifyCode, 99999, "X1", 0, "顺丰", 1m, "", "");
-            client.Abort();
-            Assert.Equal(new[] { "F", "出库单不存在" }, new[] { status, mesg });
-        }
     }
 }

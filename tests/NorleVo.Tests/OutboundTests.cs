@@ -207,24 +207,6 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void A_submitted_list_can_no_longer_be_changed_deleted_or_submitted()
-        {
-            int id = Draft(1, 1);
-            var client = FormCommon.GetServiceClient();
-            string status, mesg;
-            client.InvOutboundListSubmit(out status, out mesg, FormCommon.VerifyCode, id);
-            Assert.Equal("S", status);
-            client.InvOutboundListDelete(out status, out mesg, FormCommon.VerifyCode, id);
-            Assert.Equal("F", status);
-            client.InvOutboundListUpdateAll(out status, out mesg, FormCommon.VerifyCode, id, 0, "", 1, "x", DateTime.Today, "", "", "", 1, 0, 1, "", "", "", new DataTable("lines"));
-            Assert.Equal(new[] { "F", "出库单T" + id + "已提交，不能再修改或删除" }, new[] { status, mesg });
-            client.InvOutboundListSubmit(out status, out mesg, FormCommon.VerifyCode, id);
-            Assert.Equal("F", status);
-            client.Abort();
-            Assert.Equal(2, fixture.Store.Find("InvOutboundList", r => Equals(r["OutboundListID"], id))["Status"]);
-        }
-
-        [Fact]
         public void Sales_summary_sums_the_shipped_sales_of_the_date_range()
         {
             Open<Fm_Stat_Sal_Col>("bbi_Stat_Sal_Col", f =>

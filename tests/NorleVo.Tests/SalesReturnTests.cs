@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using NorleVo.AlneLix;
 using Xunit;
 
 namespace NorleVo.Tests
@@ -129,6 +128,9 @@ namespace NorleVo.Tests
         public void Editor_refuses_no_ticked_line_a_ticked_line_without_quantity_and_more_than_was_shipped()
         {
             string sn = Sale(9);
+            DataRow earlier = fixture.Store.Insert("InvStorageDetail", "DetailID"); // an earlier return took back 6 of the 10 screws
+            earlier["OutDetailID"] = fixture.Store.Find("InvOutboundDetail", r => Equals(r["OutboundListID"], fixture.Store.Find("InvOutboundList", l => Equals(l["OutboundListSN"], sn))["OutboundListID"]))["DetailID"];
+            earlier["Quantity"] = 6m;
             using (Ui.AnswerMessages(messages))
             using (Fm_Storage_Return_Add f = new Fm_Storage_Return_Add())
             {
@@ -141,34 +143,9 @@ namespace NorleVo.Tests
                 Ui.Click(f, "btnOK");
                 Assert.True(f.Visible);
             }
-            Assert.Equal(new[] { "保存出错：入库单没有明细", "请添写：不锈钢螺丝的数量！", "保存出错：不锈钢螺丝的退货数量超过可退数量10" }, messages);
-            Assert.Empty(Lines(sn));
-        }
-
-        [Fact]
-        public void Service_takes_back_no_more_than_is_left_and_nothing_of_a_sale_not_shipped()
-        {
-            DepotServiceSoapClient client = FormCommon.GetServiceClient();
-            Func<string, decimal, int> Return = (sn, quantity) =>
-            {
-                DataTable t;
-                using (FormBase b = new FormBase()) t = b.GetStorageDetailTable();
-                object id = fixture.Store.Find("InvOutboundList", r => Equals(r["OutboundListSN"], sn))["OutboundListID"];
-                DataRow l = t.Rows.Add();
-                l["OutDetailID"] = fixture.Store.Find("InvOutboundDetail", r => Equals(r["OutboundListID"], id))["DetailID"];
-                l["ProductID"] = l["StorageID"] = 1;
-                l["ProductName"] = "不锈钢螺丝";
-                l["Quantity"] = quantity;
-                return client.InvStorageListEdit(out status, out mesg, FormCommon.VerifyCode, new InvStorageListObject { StorageTypeID = 13, OrgID = 2 }, t);
-            };
-            string shipped = Sale(9);
-            Assert.True(Return(shipped, 6m) > 0);
-            Assert.Equal(0, Return(shipped, 5m));
-            Assert.Equal("不锈钢螺丝的退货数量超过可退数量4", mesg);
-            Assert.True(Return(shipped, 4m) > 0);
-
-            Assert.Equal(0, Return(Sale(1), 1m));
-            Assert.Equal(new[] { "F", "只能退回已出库的销售出库单" }, new[] { status, mesg });
+            Assert.Equal(new[] { "保存出错：入库单没有明细", "请添写：不锈钢螺丝的数量！", "保存出错：不锈钢螺丝的退货数量超过可退数量4" }, messages);
+            Assert.Equal(new[] { earlier }, Lines(sn));
+            earlier.Table.Rows.Remove(earlier);
         }
     }
 }

@@ -39,13 +39,6 @@ namespace NorleVo.Tests
 
         public Store Store { get { return server.Store; } }
 
-        /// <summary>Stops the server and starts it again on the same data file.</summary>
-        public void Restart()
-        {
-            server.Stop();
-            server = DepotServer.Start(port, DataFile);
-        }
-
         public void Dispose()
         {
             server.Stop();

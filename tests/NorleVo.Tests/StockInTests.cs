@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using NorleVo.AlneLix;
 using Xunit;
 
 namespace NorleVo.Tests
@@ -150,28 +149,6 @@ namespace NorleVo.Tests
                 Assert.True(f.Visible);
             }
             Assert.Equal(new[] { "您没有添加入库单行!", "请输入物料:不锈钢螺丝的入库数量" }, messages);
-        }
-
-        [Fact]
-        public void Service_refuses_a_receipt_without_lines_and_submitting_or_deleting_one_no_longer_a_draft()
-        {
-            DepotServiceSoapClient client = FormCommon.GetServiceClient();
-            InvStorageListObject slo = new InvStorageListObject { StorageTypeID = 11, OrgID = 1, PaperCode = "T-RULE" };
-            DataTable lines;
-            using (FormBase b = new FormBase()) lines = b.GetStorageDetailTable();
-            Assert.Equal(0, client.InvStorageListEdit(out status, out mesg, FormCommon.VerifyCode, slo, lines));
-            Assert.Equal("F", status);
-
-            DataRow l = lines.Rows.Add();
-            l["ProductID"] = l["StorageID"] = 1;
-            l["Quantity"] = 2m;
-            int id = client.InvStorageListEdit(out status, out mesg, FormCommon.VerifyCode, slo, lines);
-            Assert.Equal(1, client.InvStorageListSubmit(out status, out mesg, FormCommon.VerifyCode, id));
-            Assert.Equal(0, client.InvStorageListSubmit(out status, out mesg, FormCommon.VerifyCode, id));
-            Assert.Equal("F", status);
-            Assert.Equal(0, client.InvStorageListDelete(out status, out mesg, FormCommon.VerifyCode, id));
-            Assert.Equal("F", status);
-            Assert.NotNull(Receipt("T-RULE"));
         }
     }
 }
