@@ -17,8 +17,7 @@ namespace NorleVo.Tests
     public class ServerFixture : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "depot-" + Guid.NewGuid().ToString("N"));
-        private readonly int port;
-        private DepotServer server;
+        private readonly DepotServer server;
 
         public ServerFixture()
         {
@@ -27,7 +26,7 @@ namespace NorleVo.Tests
             Directory.CreateDirectory(dir);
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             server = DepotServer.Start(port, DataFile);
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "client.config"),

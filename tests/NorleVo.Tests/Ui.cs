@@ -63,7 +63,6 @@ namespace NorleVo.Tests
         {
             Func<Control, IEnumerable<Control>> all = null;
             all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-            Func<object, string, object> field = (o, name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
             Timer t = new Timer { Interval = 50 };
             DateTime deadline = DateTime.Now.AddSeconds(30);
             t.Tick += (s, e) =>
@@ -72,8 +71,8 @@ namespace NorleVo.Tests
                 ComboBox name = f == null ? null : all(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                 Button ok = f?.AcceptButton as Button;
                 Control view = f == null ? null : all(f).FirstOrDefault(c => c.GetType().Name == "MWFFileView");
-                object thumbs = view == null ? null : field(view, "thumbCreator");
-                object busy = thumbs == null ? null : field(thumbs, "lockobject");
+                object thumbs = view == null ? null : Get<object>(view, "thumbCreator");
+                object busy = thumbs == null ? null : Get<object>(thumbs, "lockobject");
                 if (busy != null && System.Threading.Monitor.TryEnter(busy))
                 {
                     try
