@@ -56,6 +56,15 @@ namespace NorleVo
         }
 
         /// <summary>
+        /// 创建窗口前（Mono）：主窗口中填满的子窗体按常规状态创建；以最大化创建时窗口管理器收起其标题栏按钮，Load 改回常规后关闭框点不动
+        /// </summary>
+        protected override void CreateHandle()
+        {
+            if (MdiParent != null && Dock == DockStyle.Fill) WindowState = FormWindowState.Normal;
+            base.CreateHandle();
+        }
+
+        /// <summary>
         /// 窗体加载后（Mono）：主窗口中填满的子窗体不最大化，否则被 Load 最大化的 Dock 子窗体会不停地重新布局，程序失去响应；
         /// 工具栏里承载的编辑框（文本框、日期框）按其文字定宽，空时宽 0 而无法点入，给它们一个最小宽度
         /// </summary>

@@ -190,6 +190,12 @@ namespace NorleVo.Tests
                     sorts.FocusedNode = sorts.FindNodeByKeyID(other);
                     Ui.Click(s, "btnOK");
                 });
+
+                // The form, maximized in its constructor, closes with one click on its close box and keeps its grid layout.
+                File.Delete(FormCommon.GetConfigPath() + "123.xml");
+                Ui.ClickCloseBox(f);
+                Assert.True(f.IsDisposed);
+                Assert.True(File.Exists(FormCommon.GetConfigPath() + "123.xml"));
             });
             Assert.Equal(other, Find("ProductInfo", "ProductName", "长螺栓")["SortID"]);
             Assert.Equal(sort, Find("ProductInfo", "ProductName", "六角螺栓")["SortID"]);

@@ -36,6 +36,18 @@ namespace NorleVo.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks the close box at the right end of an MDI child's title bar, as Mono's window manager gets the
+        /// mouse: a press and a release in the window's frame, at screen coordinates.</summary>
+        public static void ClickCloseBox(Form f)
+        {
+            int border = (f.Width - f.ClientSize.Width) / 2, titleBar = f.Height - f.ClientSize.Height - 2 * border;
+            System.Drawing.Point box = f.PointToScreen(new System.Drawing.Point(f.ClientSize.Width - 10, -titleBar / 2));
+            MethodInfo wndProc = typeof(Form).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { 0xA1, 0xA2 }) // WM_NCLBUTTONDOWN, WM_NCLBUTTONUP
+                wndProc.Invoke(f, new object[] { Message.Create(f.Handle, msg, (IntPtr)2, (IntPtr)((box.Y << 16) | box.X)) });
+            Application.DoEvents();
+        }
+
         /// <summary>While the returned timer runs, every message box is answered with the button named and its text recorded.</summary>
         public static Timer AnswerMessages(List<string> texts, string button = "OK")
         {
