@@ -1,8 +1,12 @@
 extern alias server;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -129,6 +133,59 @@ namespace NorleVo.Tests
                 Form help = Assert.Single(main.MdiChildren);
                 Assert.IsType<Fm_Help>(help);
                 Assert.Equal("Fm_Help", help.Name);
+            });
+        }
+
+        /// <summary>The tabs of the main window's strip, left to right.</summary>
+        private static List<Rectangle> Tabs(Control strip)
+        {
+            return ((IEnumerable)strip.GetType().GetMethod("Tabs", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, null))
+                .Cast<object>().Select(t => (Rectangle)t.GetType().GetProperty("Value").GetValue(t)).ToList();
+        }
+
+        /// <summary>A press and a release of the left button on a tab, or on its close button, as Mono's driver sends them.</summary>
+        private static void ClickTab(Control strip, int index, bool closeButton = false)
+        {
+            Rectangle tab = Tabs(strip)[index];
+            Point at = closeButton
+                ? ((Rectangle)strip.GetType().GetMethod("CloseButton", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { tab })).Location + new Size(7, 7)
+                : tab.Location + new Size(5, 5);
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                wndProc.Invoke(strip, new object[] { Message.Create(strip.Handle, msg, (IntPtr)(0x202 - msg), (IntPtr)((at.Y << 16) | at.X)) });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void Each_open_form_has_a_tab_a_double_click_closes_it_but_the_last_and_its_close_button_closes_it()
+        {
+            Ui.Login("1", "admin", "admin");
+            WithMain(main =>
+            {
+                Ui.Get<BarItem>(main, "btn_Help").PerformClick();
+                Ui.Get<BarItem>(main, "bi_ProductManage").PerformClick();
+                Application.DoEvents();
+                Control strip = main.Controls.Cast<Control>().Single(c => c.GetType().Name == "TabStrip");
+                Assert.True(Ui.Get<Control>(main, "rc1").Bottom <= strip.Top);
+                Assert.Equal(strip.Bottom, main.Controls.OfType<MdiClient>().Single().Top);
+                Form help = main.MdiChildren.OfType<Fm_Help>().Single(), products = main.MdiChildren.OfType<Fm_ProductManage>().Single();
+                Assert.Equal(2, Tabs(strip).Count);
+
+                ClickTab(strip, 0);
+                Assert.Same(help, main.ActiveMdiChild);
+                ClickTab(strip, 0);
+                Assert.True(help.IsDisposed);
+                Assert.Single(Tabs(strip));
+                ClickTab(strip, 0);
+                ClickTab(strip, 0);
+                Assert.False(products.IsDisposed);
+
+                // The close button closes the form as its close box does: 商品管理 keeps its grid layout.
+                File.Delete(FormCommon.GetConfigPath() + "123.xml");
+                ClickTab(strip, 0, closeButton: true);
+                Assert.True(products.IsDisposed);
+                Assert.True(File.Exists(FormCommon.GetConfigPath() + "123.xml"));
+                Assert.Empty(Tabs(strip));
             });
         }
 
