@@ -143,17 +143,14 @@ namespace NorleVo.Tests
                 .Cast<object>().Select(t => (Rectangle)t.GetType().GetProperty("Value").GetValue(t)).ToList();
         }
 
-        /// <summary>A press and a release of the left button on a tab, or on its close button, as Mono's driver sends them.</summary>
+        /// <summary>A click on a tab, or on its close button.</summary>
         private static void ClickTab(Control strip, int index, bool closeButton = false)
         {
             Rectangle tab = Tabs(strip)[index];
             Point at = closeButton
                 ? ((Rectangle)strip.GetType().GetMethod("CloseButton", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { tab })).Location + new Size(7, 7)
                 : tab.Location + new Size(5, 5);
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
-                wndProc.Invoke(strip, new object[] { Message.Create(strip.Handle, msg, (IntPtr)(0x202 - msg), (IntPtr)((at.Y << 16) | at.X)) });
-            Application.DoEvents();
+            Ui.Press(strip, 0x201, 1, at); // WM_LBUTTONDOWN
         }
 
         [Fact]

@@ -41,10 +41,16 @@ namespace NorleVo.Tests
         public static void ClickCloseBox(Form f)
         {
             int border = (f.Width - f.ClientSize.Width) / 2, titleBar = f.Height - f.ClientSize.Height - 2 * border;
-            System.Drawing.Point box = f.PointToScreen(new System.Drawing.Point(f.ClientSize.Width - 10, -titleBar / 2));
-            MethodInfo wndProc = typeof(Form).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (int msg in new[] { 0xA1, 0xA2 }) // WM_NCLBUTTONDOWN, WM_NCLBUTTONUP
-                wndProc.Invoke(f, new object[] { Message.Create(f.Handle, msg, (IntPtr)2, (IntPtr)((box.Y << 16) | box.X)) });
+            Press(f, 0xA1, 2, f.PointToScreen(new System.Drawing.Point(f.ClientSize.Width - 10, -titleBar / 2))); // WM_NCLBUTTONDOWN, on the caption
+        }
+
+        /// <summary>Sends a control a left button's press (downMessage) and release (the message after it) at a point, as Mono's
+        /// driver sends them.</summary>
+        public static void Press(Control c, int downMessage, int wParam, System.Drawing.Point at)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { downMessage, downMessage + 1 })
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)wParam, (IntPtr)((at.Y << 16) | at.X)) });
             Application.DoEvents();
         }
 

@@ -90,7 +90,7 @@ namespace DevExpress.XtraTabbedMdi
                 child.FormClosed += delegate
                 {
                     pages.Remove(page);
-                    strip?.Invalidate();
+                    strip.Invalidate();
                 };
             }
             return page;
@@ -113,7 +113,7 @@ namespace DevExpress.XtraTabbedMdi
             IEnumerable<KeyValuePair<XtraMdiTabPage, Rectangle>> Tabs()
             {
                 int x = 2;
-                foreach (XtraMdiTabPage page in manager.pages.ToList())
+                foreach (XtraMdiTabPage page in manager.pages)
                 {
                     int width = TextRenderer.MeasureText(page.MdiChild.Text, Font).Width + CloseSize + 14;
                     yield return new KeyValuePair<XtraMdiTabPage, Rectangle>(page, new Rectangle(x, 3, width, Height - 3));
@@ -149,7 +149,6 @@ namespace DevExpress.XtraTabbedMdi
                 var tab = Tabs().FirstOrDefault(t => t.Value.Contains(e.Location));
                 if (tab.Key == null || CloseButton(tab.Value).Contains(e.Location)) return;
                 tab.Key.MdiChild.Activate();
-                Invalidate();
                 manager.MouseDown?.Invoke(manager, e);
             }
 
