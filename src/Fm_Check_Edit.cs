@@ -337,6 +337,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
             return dSource;
         }
