@@ -255,7 +255,7 @@ namespace NorleVo
         {
             // EditingValue is the editor's uncommitted value. When EditValueChanged fires, the
             // cell itself still holds the old selection.
-            int DetailID = IxsaZo.Portal.Facilities.SafeConvert.ToInt16(gv.EditingValue);
+            int DetailID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.EditingValue);
             DataRow[] r = dtProduct.Select(string.Format("DetailID = '{0}'", DetailID));
             // If no stock row matches, the row's product fields are left unchanged.
             if (r.Length > 0)
@@ -316,7 +316,7 @@ namespace NorleVo
             //从栏位上获取出库单产品明细
             decimal pTotalQuantity, pTotalAmount;
             DataTable dt = GetStorageDetail(out pTotalQuantity, out pTotalAmount);
-            // GetStorageDetail always returns a table, so this line never stops the save.
+            // GetStorageDetail returns null when reading a row fails, and the save stops here.
             if (dt == null) { return; }
 
             bool iResult = SaveHeader(pTotalQuantity, pTotalAmount, dt);
@@ -392,9 +392,9 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
-            // If reading a row throws, the message is shown and the rows read so far are still
-            // returned.
+            // If reading a row throws, the message is shown and null is returned.
             return dt;
 
         }
