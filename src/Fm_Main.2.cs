@@ -68,8 +68,8 @@ namespace NorleVo
             //如果是系统管理员则不需要进行权限设置
             if (iUserID > 1)
             {
-                // Runs after SetModuleVisible; SetPageVisible inside it recomputes every page's
-                // visibility from its visible buttons.
+                // Runs after SetModuleVisible; SetPageVisible inside it also hides visible pages
+                // that have no visible buttons.
                 SetRight(this);
                 rp_System.Visible = false;
             }
@@ -184,7 +184,7 @@ namespace NorleVo
                 RibbonPage rp = rc1.Pages[i];
                 // A page with no visible group is hidden, which also hides pages of enabled
                 // modules when the user has no rights in them.
-                rp.Visible = SetGroupVisible(rp);
+                rp.Visible = rp.Visible && SetGroupVisible(rp);
             }
         }
 

@@ -95,11 +95,14 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void A_user_sees_only_the_buttons_and_pages_of_his_rights()
+        public void A_user_sees_only_the_buttons_and_pages_of_his_rights_in_the_enabled_modules()
         {
             fixture.Store["UserInfo"].Rows.Add(2, 1, "clerk", "库管员", FormCommon.GetMD5("pw"), 2);
             fixture.Store["SysRight"].Rows.Add(2, "Fm_PO_Request");
             fixture.Store["SysRight"].Rows.Add(2, "Fm_WL_Finished");
+            fixture.Store["SysRight"].Rows.Add(2, "Fm_SaleOrder_Apply");
+            DataRow sale = fixture.Store.Find("SysModule", r => (int)r["ModuleID"] == 30);
+            sale["IsVisible"] = 0;
             try
             {
                 Ui.Login("1", "clerk", "pw");
@@ -111,11 +114,13 @@ namespace NorleVo.Tests
                     Assert.True(PageVisible(main, "rp_WorkList"));
                     Assert.False(PageVisible(main, "rp_Storage"));
                     Assert.False(PageVisible(main, "rp_SaleAfter")); // the rights of sh, not his
+                    Assert.False(PageVisible(main, "rp_Sale")); // switched off
                     Assert.False(PageVisible(main, "rp_System"));
                 });
             }
             finally
             {
+                sale["IsVisible"] = 1;
                 foreach (DataRow r in fixture.Store["SysRight"].Select("UserID = 2")) r.Delete();
                 fixture.Store["UserInfo"].Select("UserID = 2")[0].Delete();
                 fixture.Store.Data.AcceptChanges();
