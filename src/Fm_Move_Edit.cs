@@ -760,6 +760,7 @@ namespace NorleVo
         public Fm_Move_Edit()
         {
             InitializeComponent();
+            gv.CellValueChanged += new CellValueChangedEventHandler(gv_CellValueChanged);
 
         }
 
@@ -983,6 +984,7 @@ namespace NorleVo
                 if (Quantity > InvQuantity)
                 {
                     ShowMsg("调出数量不能大于库数量!");
+                    gv.SetRowCellValue(e.RowHandle, "Quantity", InvQuantity);
                     return;
                 }
             }
@@ -1076,6 +1078,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                return null;
             }
 
             return dtLines;

@@ -110,7 +110,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void MoveApply_refuses_one_warehouse_for_both_sides_then_saves_a_transfer_and_submits_it()
+        public void MoveApply_takes_no_more_than_the_stock_refuses_one_warehouse_for_both_sides_then_saves_a_transfer_and_submits_it()
         {
             Open<Fm_Move_Apply>("barButtonItem62", f =>
             {
@@ -120,13 +120,16 @@ namespace NorleVo.Tests
                     Ui.Get<SearchLookUpEdit>(d, "sEdt_DestStorage").EditValue = 1;
                     Ui.Get<Control>(d, "txt_Manager").Text = "王五";
                     AddLine(d, 1).SetRowCellValue(0, "Quantity", 30m);
-                    AddLine(d, 2).SetRowCellValue(1, "Quantity", 4m);
+                    GridView lines = AddLine(d, 2);
+                    lines.SetRowCellValue(1, "Quantity", 100000m);
+                    Assert.Equal(Convert.ToDecimal(lines.GetRowCellValue(1, "InvQuantity")), Convert.ToDecimal(lines.GetRowCellValue(1, "Quantity")));
+                    lines.SetRowCellValue(1, "Quantity", 4m);
                     Ui.Click(d, "btnOK");
                     Assert.True(d.Visible);
                     Ui.Get<SearchLookUpEdit>(d, "sEdt_DestStorage").EditValue = 2;
                     Ui.Click(d, "btnOK");
                 });
-                Assert.Equal(new[] { "调出仓库与调入仓库不能相同，请重新选择！", "保存成功!" }, messages);
+                Assert.Equal(new[] { "调出数量不能大于库数量!", "调出仓库与调入仓库不能相同，请重新选择！", "保存成功!" }, messages);
                 int id = GridControlHelper.GetID(Ui.Get<GridView>(f, "gv"));
                 DataRow move = Document("InvMove", "MoveID", id);
                 Assert.Equal(new object[] { 1, 2, "王五", 1 }, new[] { move["SourceStorageID"], move["DestStorageID"], move["Manager"], move["Status"] });
