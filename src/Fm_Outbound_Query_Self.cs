@@ -110,8 +110,8 @@ namespace NorleVo
         private DevExpress.XtraGrid.Columns.GridColumn col_ProductModal;
 
         /// <summary>
-        /// Page numbers are 1-based. Every paging call and RefreshData read this, and it is never
-        /// reset when the status or key changes.
+        /// Page numbers are 1-based. Every paging call and RefreshData read this, and it is reset
+        /// to 1 when the status changes or a key is entered.
         /// </summary>
         private int PageIndex = 1;
         private int RowCount = 0;
@@ -237,6 +237,7 @@ namespace NorleVo
             {
                 // The menu Tag strings "0".."3" and "9" are the status codes passed to the list query.
                 Status = SafeConvert.ToInt32(e.ClickedItem.Tag);
+                PageIndex = 1;
                 RefreshData();
             }
         }
@@ -325,6 +326,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }
