@@ -78,7 +78,9 @@ namespace NorleVo
                 decimal TotalAmount = 0;
                 // 寻找出库单体，选中的出库单产品，组织到SO_Detail 表信息中.
                 DataTable DTable = GetStorageDetail(out TotalQuantity, out TotalAmount);
-                if (DTable != null && SaveData(TotalQuantity, TotalAmount, DTable))
+                if (DTable != null && DTable.Rows.Count == 0)
+                    MessageBox.Show("请选择要退货的物料!");
+                else if (DTable != null && SaveData(TotalQuantity, TotalAmount, DTable))
                 {
                     MessageBox.Show("保存成功!");
                     // DialogResult is set to OK so the caller can tell that a return was saved.
@@ -233,6 +235,7 @@ namespace NorleVo
             catch (Exception Ex)
             {
                 MessageBox.Show(Ex.Message);
+                return null;
             }
             return dt;
         }
