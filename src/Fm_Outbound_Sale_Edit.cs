@@ -90,7 +90,10 @@ namespace NorleVo
                     col_Amount.Visible = false;
                     break;
                 default:
-                    lci_Dept.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    if (FormCurrentUser.IsSOLVEVIA && OutboundTypeID == 39)
+                        InitDept();
+                    else
+                        lci_Dept.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     break;
             }
 
@@ -471,6 +474,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
             
             return table;
