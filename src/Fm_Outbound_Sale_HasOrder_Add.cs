@@ -321,6 +321,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
 
             return dt;
@@ -389,8 +390,8 @@ namespace NorleVo
 
                 DataTable dt = GetStorageDetail(out TotalQuantity, out TotalAmount);
 
-                // A null result means a ticked line had no storage room and the message was
-                // already shown.
+                // A null result means a ticked line had no storage room or could not be read, and
+                // the message was already shown.
                 if (dt == null)
                 {
                     return;
