@@ -148,6 +148,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
