@@ -376,6 +376,7 @@ namespace NorleVo
             if (e.KeyCode == Keys.Return)
             {
                 SortID = 0;
+                PageIndex = 1;
                 RefreshData(SortID);
             }
         }
