@@ -289,8 +289,8 @@ namespace NorleVo
                     if (DialogResult.OK == Fm.ShowDialog())
                     {
                         int NewParentSortID = Fm.SelProductSort;
-                        // Stops a category from being made its own parent.
-                        if (NewParentSortID != SortID)
+                        // Stops a category from being made its own parent or moved under one of its descendants.
+                        if (NewParentSortID != SortID && !IsDescendantSort(SortID, NewParentSortID))
                         {
                             PSClient.ProductSortUpdateParentID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, SortID, NewParentSortID);
                             // The row is hidden before the reload, so the old position does not
@@ -306,6 +306,38 @@ namespace NorleVo
                 }
             }
 
+        }
+
+        private bool IsDescendantSort(int SortID, int CandidateID)
+        {
+            DataTable dt = tl_Sort.DataSource as DataTable;
+            if (dt == null)
+            {
+                return false;
+            }
+            int current = CandidateID;
+            for (int n = 0; n <= dt.Rows.Count && current != 0; n++)
+            {
+                if (current == SortID)
+                {
+                    return true;
+                }
+                DataRow parentRow = null;
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (IxsaZo.Portal.Facilities.SafeConvert.ToInt32(row["SortID"]) == current)
+                    {
+                        parentRow = row;
+                        break;
+                    }
+                }
+                if (parentRow == null)
+                {
+                    return false;
+                }
+                current = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(parentRow["ParentSortID"]);
+            }
+            return false;
         }
     }
 }

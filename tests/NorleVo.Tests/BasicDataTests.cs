@@ -176,7 +176,7 @@ namespace NorleVo.Tests
                         Ui.Click(e, "btnOK");
                     });
                 }
-                Assert.Equal(new[] { "父类选择有误！" }, messages);
+                Assert.Equal(new[] { "父类选择有误！", "父类选择有误！" }, messages);
                 Assert.Equal(0, parent["ParentSortID"]);
                 Assert.NotNull(Ui.Get<TreeList>(f, "tl_Sort").FindNodeByKeyID(parent["SortID"]));
             });
