@@ -78,15 +78,15 @@ namespace NorleVo
                 if (bomInfo != null)
                 {
                     txt_BomName.Text = bomInfo.BomName;
-                    // If the product lookup throws, the error is dropped and ProductID keeps its
-                    // old value. The remaining header fields below are still filled.
+                    // If the product lookup throws, the error is dropped; ProductID is already
+                    // set from the record. The remaining header fields below are still filled.
                     try
                     {
+                        // SaveHeader sends this field, not the editor text or Tag.
+                        ProductID = bomInfo.ProductID; //传递给明细作检验用
                         var product = PSClient.ProductInfoGeByProductID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, bomInfo.ProductID);
                         sEdt_Product.Tag = bomInfo.ProductID;
                         sEdt_Product.Text = product.ProductName;
-                        // SaveHeader sends this field, not the editor text or Tag.
-                        ProductID = bomInfo.ProductID; //传递给明细作检验用
                     }
                     catch (Exception ex)
                     {
@@ -241,7 +241,7 @@ namespace NorleVo
 
                 //保存表头数据
 
-                if (SaveHeader())
+                if (dtLines != null && SaveHeader())
                 {
                     //调用增加行的方法来更新整个单据的情况
                     PSClient.ProBomDetailUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,BomID, dtLines);
@@ -262,8 +262,8 @@ namespace NorleVo
         #region GetStorageDetail 设定转入详细的数据列
         /// <summary>
         /// Copies every grid row into a fresh table by moving the focused row from first to last.
-        /// If reading a row throws, the message is shown and the rows collected before it are still
-        /// returned and saved.
+        /// If reading a row throws, the message is shown and null is returned, so nothing is
+        /// saved.
         /// </summary>
         private DataTable GetStorageDetail()
         {
@@ -320,6 +320,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
             return dtValue;
         }
