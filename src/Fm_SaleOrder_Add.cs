@@ -86,7 +86,7 @@ namespace NorleVo
                     txt_ConsigneeAddress.Text = po.Address;
                     txt_TermOfReceive.Text = po.TermOfReceive;
                     txt_Currency.Text = po.Currency;
-                    txt_TaxRate.Text = po.TaxRate.ToString("0.0");
+                    txt_TaxRate.Text = po.TaxRate.ToString("0.00");
                     txt_Manager.Text = po.Manager;
                     txt_MakeBillMan.Text = po.UserName;
                     txt_Remark.Text = po.Remark;
@@ -201,7 +201,7 @@ namespace NorleVo
             {
                 if (gv.FocusedRowHandle > -1)
                 {
-                    int id = SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "OrderID"));
+                    int id = SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "RecID"));
                     // Only rows that already carry a positive id are recorded for deletion on the
                     // server. A row that was never saved is only removed from the grid.
                     if (id > 0)
@@ -218,7 +218,7 @@ namespace NorleVo
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
             dtProduct = (System.Data.DataTable)slue_GoodsName.DataSource;
-            int ProductID = SafeConvert.ToInt16(gv.EditingValue);
+            int ProductID = SafeConvert.ToInt32(gv.EditingValue);
             // Only the first matching product row is used. When nothing matches, the row's product
             // fields are left unchanged.
             DataRow[] rows = dtProduct.Select(string.Format("ProductID = '{0}'", ProductID));
@@ -345,6 +345,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
 
             return dt;
