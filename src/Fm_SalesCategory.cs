@@ -453,7 +453,7 @@ namespace NorleVo
             this.col_Image.FieldName = "Image";
             this.col_Image.Name = "col_Image";
             this.col_Image.OptionsColumn.AllowEdit = false;
-            this.col_Image.UnboundType = DevExpress.XtraTreeList.Data.UnboundColumnType.Bound;
+            this.col_Image.UnboundType = DevExpress.XtraTreeList.Data.UnboundColumnType.Object;
             this.col_Image.Visible = true;
             this.col_Image.VisibleIndex = 2;
             // 

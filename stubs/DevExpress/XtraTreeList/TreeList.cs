@@ -17,7 +17,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList.Data
 {
-    public enum UnboundColumnType { Bound }
+    public enum UnboundColumnType { Bound, Object }
 }
 
 namespace DevExpress.XtraTreeList.Columns
