@@ -213,7 +213,7 @@ namespace NorleVo
 
         private void Selected()
         {
-            if (gv.RowCount > 0)
+            if (gv.RowCount > 0 && gv.FocusedRowHandle > -1)
             {
                 // Every column read below must exist in the result table, because a null cell
                 // value makes ToString throw. DBNull cells become "".
