@@ -273,6 +273,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                return;
             }
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
@@ -309,8 +310,8 @@ namespace NorleVo
                 }
                 // Setting the amount text raises txt_Amount_EditValueChanged, which recomputes the
                 // payable from the discount.
-                txt_Amount.Text = sum.ToString("0.0000");//金额
                 txt_ShouldPay.Text = sum.ToString("0.0000");//应付
+                txt_Amount.Text = sum.ToString("0.0000");//金额
             }
         }
 

@@ -104,7 +104,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Receipt_against_the_order_takes_a_ticked_line_and_leaves_the_received_quantity_to_the_approval()
+        public void Receipt_against_the_order_takes_a_ticked_line_less_the_discount_and_leaves_the_received_quantity_to_the_approval()
         {
             using (Ui.AnswerMessages(messages))
                 MainWindowTests.WithMain(main =>
@@ -112,6 +112,7 @@ namespace NorleVo.Tests
                     AddFromList<Fm_Storage_PO, Fm_Storage_PO_Add>(main, "btn_PurchasingStorage", f =>
                     {
                         Ui.Get<SearchLookUpEdit>(f, "sEdt_Vendor").EditValue = 1;
+                        Ui.Get<Control>(f, "txt_Discount").Text = "2";
                         GridView gv = Ui.Get<GridView>(f, "gv");
                         Assert.Equal(40m, gv.GetRowCellValue(0, "AllowQuantity"));
                         Assert.Equal(1, gv.RowCount);
@@ -125,6 +126,7 @@ namespace NorleVo.Tests
                     DataRow line = fixture.Store.Find("InvStorageDetail", r => Equals(r["StorageListID"], h["StorageListID"]));
                     Assert.Equal(new object[] { 1, 1, 15m, 1, 1 }, new[] { h["Status"], h["HasOrder"], line["Quantity"], line["PO_LINE_ID"], line["StorageID"] });
                     Assert.Equal(60m, fixture.Store.Find("PoLines", r => Equals(r["PO_LINE_ID"], 1))["QUANTITY_ACCEPTED"]);
+                    Assert.Equal((decimal)h["Amount"] - 2m, h["ShouldPay"]);
 
                     Submit(main, typeof(Fm_Storage_PO), (string)h["StorageListSN"]);
                     Assert.Equal("Fm_Storage_PO_Exam", PendingForm(h));
