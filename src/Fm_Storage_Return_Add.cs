@@ -345,7 +345,7 @@ namespace NorleVo
             this.col_Quantity.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_Quantity.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Quantity", "{0:0.##}")});
-            this.col_Quantity.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.col_Quantity.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.col_Quantity.Visible = true;
             this.col_Quantity.VisibleIndex = 6;
             this.col_Quantity.Width = 100;
@@ -820,13 +820,17 @@ namespace NorleVo
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // This only checks that the grid has rows. If none are ticked, an empty detail table
-            // still reaches SaveData.
+            // The grid must have rows, and at least one ticked line must be collected before
+            // SaveData is called.
             if (gv.RowCount > 0)
             {
                 decimal TotalQuantity, TotalAmount;
                 DataTable dtLines = GetStorageDetail(out TotalQuantity, out TotalAmount);
-                if (dtLines != null && SaveData(TotalQuantity, TotalAmount, dtLines))
+                if (dtLines != null && dtLines.Rows.Count == 0)
+                {
+                    MessageBox.Show("您没有添加入库单行!");
+                }
+                else if (dtLines != null && SaveData(TotalQuantity, TotalAmount, dtLines))
                 {
                     MessageBox.Show("保存成功!");
                     this.DialogResult = DialogResult.OK;
@@ -931,9 +935,10 @@ namespace NorleVo
             }
             catch (Exception ex)
             {
-                // After an exception the message is shown, but the rows collected so far are still
-                // returned, and btnOK_Click goes on to save them.
+                // After an exception the message is shown and null is returned, so btnOK_Click
+                // saves nothing.
                 MessageBox.Show(ex.Message);
+                return null;
             }
             return dtStorageList;
         }

@@ -143,7 +143,7 @@ namespace NorleVo.Tests
                 Ui.Click(f, "btnOK");
                 Assert.True(f.Visible);
             }
-            Assert.Equal(new[] { "保存出错：入库单没有明细", "请添写：不锈钢螺丝的数量！", "保存出错：不锈钢螺丝的退货数量超过可退数量4" }, messages);
+            Assert.Equal(new[] { "您没有添加入库单行!", "请添写：不锈钢螺丝的数量！", "保存出错：不锈钢螺丝的退货数量超过可退数量4" }, messages);
             Assert.Equal(new[] { earlier }, Lines(sn));
             earlier.Table.Rows.Remove(earlier);
         }
