@@ -385,6 +385,7 @@ namespace NorleVo
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            this.PageIndex = 1;
             this.RefreshData();
         }
     }
