@@ -411,7 +411,7 @@ namespace NorleVo
             this.col_LossRate.FieldName = "LossRate";
             this.col_LossRate.Name = "col_LossRate";
             this.col_LossRate.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.col_LossRate.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.col_LossRate.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.col_LossRate.Visible = true;
             this.col_LossRate.VisibleIndex = 5;
             // 
