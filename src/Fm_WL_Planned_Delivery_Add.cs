@@ -52,6 +52,7 @@ namespace NorleVo
                     txt_AddDate.Text = wo.AddDate.ToString("yyyy-MM-dd");
                     txt_ProductName.Text = wo.ProductName;
                     txt_MoldStorage.Text = wo.MoldStorage;
+                    txt_OnHandQuantity.Text = wo.OnHandQuantity.ToString();
                     te_OrderQuantity.Text = wo.OrderQuantity.ToString();
                     te_OrderDeliverTime.Text = wo.OrderDeliverTime.ToString();
                     te_ExpectedQuantity.Text = wo.ExpectedQuantity.ToString();
@@ -315,6 +316,7 @@ namespace NorleVo
             catch (Exception exp)
             {
                 MessageBox.Show(exp.Message);
+                return null;
             }
             return dt;
         }
@@ -368,6 +370,11 @@ namespace NorleVo
             bool returnValue = false;
 
 
+            if (wo == null)
+            {
+                MessageBox.Show("订单不存在!");
+                return false;
+            }
             wo.ProductID = ProductID;
             wo.ProductCode = sEdt_ProdutCode.Text;
             wo.AddDate = SafeConvert.ToDateTime(txt_AddDate.Text);

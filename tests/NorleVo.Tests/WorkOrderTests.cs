@@ -80,7 +80,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Planned_delivery_adds_a_work_order_with_its_lines_and_edits_it()
+        public void Planned_delivery_adds_a_work_order_with_its_lines_and_edits_it_keeping_its_on_hand_quantity()
         {
             List<Fm_WL_Planned_Delivery>("barButtonItem93", list =>
             {
@@ -113,6 +113,8 @@ namespace NorleVo.Tests
                 int id = (int)m["WL_MainID"];
                 Assert.Equal(new object[] { 2, 1000m, 1154m, 1, "工单员" }, new[] { m["ProductID"], m["OrderQuantity"], m["ExpectedQuantity"], m["Status"], m["UserName"] });
                 Assert.Equal(new object[] { 52m, 50m }, fixture.Store.Rows("WlDetail", r => Equals(r["WL_MainID"], id)).Select(r => r["OrderQuantity"]));
+                object onHand = m["OnHandQuantity"];
+                Assert.NotEqual(0m, onHand);
 
                 GridView lv = Ui.Get<GridView>(list, "gv");
                 Focus(lv, "WL_MainID", id);
@@ -127,7 +129,7 @@ namespace NorleVo.Tests
                     Ui.Get<Control>(f, "txt_Remark").Text = "改过";
                     Ui.Click(f, "btnOK");
                 });
-                Assert.Equal("改过", m["Remark"]);
+                Assert.Equal(new[] { "改过", onHand }, new[] { m["Remark"], m["OnHandQuantity"] });
                 Assert.Equal(1, Assert.Single(fixture.Store.Rows("WlDetail", r => Equals(r["WL_MainID"], id)))["ProductID"]);
             });
         }
