@@ -153,7 +153,7 @@ namespace NorleVo
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
             DataTable productTable = slue_GoodsName.DataSource as DataTable;
-            int ProductID = bgv.EditingValue.ToInt16();
+            int ProductID = bgv.EditingValue.ToInt32();
             // Rows with no matching product in the lookup source are left unchanged.
             DataRow[] drSel = productTable.Select(string.Format("ProductID = '{0}'", ProductID));
             if (drSel.Length > 0)
@@ -195,6 +195,10 @@ namespace NorleVo
                         System.Windows.Forms.MessageBox.Show("保存成功!");
                         DialogResult = DialogResult.OK;
                         Close();
+                    }
+                    else
+                    {
+                        MessageBox.Show(SafeConvert.ToString(x_return_mesg));
                     }
                 }
                 else

@@ -197,12 +197,13 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Real_send_refuses_more_than_the_stock_holds_and_an_ended_work_order()
+        public void Real_send_refuses_more_than_the_stock_holds_and_an_ended_work_order_and_says_why()
         {
             int id = WorkOrder("GD-RS-2", 2), ended = WorkOrder("GD-RS-3", 2);
             Row("WlMain", "WL_MainID", ended)["Status"] = 2;
             DataRow motors = Row("InvOnhandDetail", "DetailID", 2);
             decimal before = (decimal)motors["Quantity"];
+            using (Ui.AnswerMessages(messages))
             foreach (int wl in new[] { id, ended })
             {
                 // as Fm_WL_Real_Send opens it
@@ -216,6 +217,7 @@ namespace NorleVo.Tests
                 Assert.True(f.Visible);
                 f.Close();
             }
+            Assert.Equal(new[] { "直流电机：库存不足", "工单已完全发料" }, messages);
             Assert.Equal(before, motors["Quantity"]);
             Assert.Null(Row("WlRealSend", "WL_MainID", id));
             Assert.Null(Row("WlRealSend", "WL_MainID", ended));
