@@ -259,7 +259,7 @@ namespace NorleVo
                     HttpWebResponse myrp = (HttpWebResponse)Myrq.GetResponse();
                     long totalBytes = myrp.ContentLength;
 
-                    if (prog != null)
+                    if (prog != null && totalBytes >= 0)
                     {
                         prog.Maximum = (int)totalBytes;
                     }
@@ -274,7 +274,7 @@ namespace NorleVo
                         totalDownloadedByte = osize + totalDownloadedByte;
                         System.Windows.Forms.Application.DoEvents();
                         so.Write(by, 0, osize);
-                        if (prog != null)
+                        if (prog != null && totalBytes >= 0)
                         {
                             prog.Value = (int)totalDownloadedByte;
                         }
@@ -462,6 +462,7 @@ namespace NorleVo
             System.IO.StreamWriter MyStreamWriter = new StreamWriter(MyStream);
             MyStreamWriter.Write(ReportContent);
             MyStreamWriter.Flush();
+            MyStream.Position = 0;
 
             objXtraReport = XtraReport.FromStream(MyStream, true);
             MyStream.Close();

@@ -10,7 +10,7 @@ namespace DevExpress.XtraReports.UI
         public string LayoutText { get; set; } = "";
         public object DataSource { get; set; }
 
-        /// <summary>Writes the layout text, as FromStream reads it back.</summary>
+        /// <summary>Writes the layout text, as FromStream reads it back from the stream's position.</summary>
         public void SaveLayout(Stream stream)
         {
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(LayoutText ?? "");
@@ -19,7 +19,6 @@ namespace DevExpress.XtraReports.UI
 
         public static XtraReport FromStream(Stream stream, bool loadState)
         {
-            stream.Position = 0;
             return new XtraReport { LayoutText = new StreamReader(stream).ReadToEnd() };
         }
     }
