@@ -337,7 +337,7 @@ namespace NorleVo
             this.col_Quantity.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_Quantity.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Quantity", "{0:0.##}")});
-            this.col_Quantity.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.col_Quantity.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.col_Quantity.Visible = true;
             this.col_Quantity.VisibleIndex = 7;
             this.col_Quantity.Width = 98;
