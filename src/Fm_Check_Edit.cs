@@ -195,7 +195,7 @@ namespace NorleVo
         {
             // EditingValue is the value in the open editor. The cell itself is not yet committed
             // while EditValueChanged runs.
-            int ProductID = SafeConvert.ToInt16(gv.EditingValue);
+            int ProductID = SafeConvert.ToInt32(gv.EditingValue);
             DataRow[] drs = dtProduct.Select(string.Format("ProductID = '{0}'", ProductID));
             // If the product is not in the warehouse's on-hand list, the row is left unchanged.
             if (drs.Length > 0)

@@ -948,7 +948,7 @@ namespace NorleVo
         //产品列表下选择产品时
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int GoodsID = SafeConvert.ToInt16(gv.EditingValue);
+            int GoodsID = SafeConvert.ToInt32(gv.EditingValue);
 
             // Only the first stock row with this product is used, including its DetailID as
             // OnhandDetailID. When nothing matches, the line is left unchanged.

@@ -322,7 +322,7 @@ namespace NorleVo
         //物料选择事件
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int ProductID = SafeConvert.ToInt16(gv.EditingValue);
+            int ProductID = SafeConvert.ToInt32(gv.EditingValue);
             DataRow[] drs = this.dtProduct.Select(string.Format("DetailID = '{0}'",ProductID));
             if (drs.Length > 0)
             {

@@ -207,7 +207,7 @@ namespace NorleVo
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
             //商品ID
-            int productid = SafeConvert.ToInt16(gv.EditingValue);
+            int productid = SafeConvert.ToInt32(gv.EditingValue);
 
             DataRow[] rows = dtProduct.Select(string.Format("ProductID = '{0}'", productid));
             if (rows.Length > 0)

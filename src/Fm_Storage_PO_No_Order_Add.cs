@@ -345,7 +345,7 @@ namespace NorleVo
         {
             // gv.EditingValue is the product id currently chosen in the lookup, which is not yet
             // committed to the row.
-            int ProductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt16(gv.EditingValue);
+            int ProductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(gv.EditingValue);
             DataRow[] brows = dtProduct.Select(string.Format("ProductID = '{0}'", ProductID));
             // An id not found in dtProduct leaves the row's name, code, spec and unit as they
             // were.

@@ -14,12 +14,6 @@ namespace IxsaZo.Portal.Facilities
             return d > int.MaxValue || d < int.MinValue ? 0 : (int)d;
         }
 
-        public static short ToInt16(this object value)
-        {
-            int i = ToInt32(value);
-            return i > short.MaxValue || i < short.MinValue ? (short)0 : (short)i;
-        }
-
         public static decimal ToDecimal(this object value)
         {
             if (value == null || value == DBNull.Value) return 0;
