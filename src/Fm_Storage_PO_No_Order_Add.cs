@@ -502,6 +502,7 @@ namespace NorleVo
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                return null;
             }
             return dt;
         }
@@ -739,8 +740,8 @@ namespace NorleVo
                 decimal TotalQuantity = 0;
                 decimal TotalAmount = 0;
                 DataTable dt = GetStorageDetail(out TotalQuantity, out TotalAmount);
-                // A null result means a line failed validation, and the message has already been
-                // shown.
+                // A null result means a line failed validation or could not be read, and the
+                // message has already been shown.
                 if (dt == null)
                 {
                     return;
