@@ -348,7 +348,7 @@ namespace NorleVo
 
         private void tsb_Key_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return) this.RefreshData();
+            if (e.KeyCode == Keys.Return) tsb_Query_Click(sender, e);
         }
 
         private void tsb_Export_Click(object sender, EventArgs e)
@@ -370,6 +370,7 @@ namespace NorleVo
 
         private void tsb_Query_Click(object sender, EventArgs e)
         {
+            this.PageIndex = 1;
             this.RefreshData();
         }
 

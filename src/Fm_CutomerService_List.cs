@@ -54,6 +54,7 @@ namespace NorleVo {
 
         private void tsb_Key_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return) {
+                PageIndex = 1;
                 RefreshData();
             }
         }
@@ -72,6 +73,7 @@ namespace NorleVo {
         }
 
         private void tsb_Query_Click(object sender, EventArgs e) {
+            PageIndex = 1;
             RefreshData();
         }
 

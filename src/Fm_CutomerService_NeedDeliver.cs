@@ -56,7 +56,7 @@ namespace NorleVo
 
         private void tsb_Key_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return) RefreshData();
+            if (e.KeyCode == Keys.Return) tsb_Query_Click(sender, e);
         }
 
         private void tsb_Export_Click(object sender, EventArgs e)
@@ -78,6 +78,7 @@ namespace NorleVo
 
         private void tsb_Query_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
 

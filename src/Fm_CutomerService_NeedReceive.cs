@@ -65,6 +65,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }
@@ -74,6 +75,7 @@ namespace NorleVo
         /// </summary>
         private void tsb_Query_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
         /// <summary>

@@ -94,6 +94,7 @@ namespace NorleVo {
 
         //[事件]查询
         private void tsbQuery_Click(object sender, EventArgs e) {
+            PageIndex = 1;
             RefreshData();
         }
 
@@ -221,6 +222,7 @@ namespace NorleVo {
 
         private void tsTxtKey_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return) {
+                PageIndex = 1;
                 RefreshData();
             }
         }

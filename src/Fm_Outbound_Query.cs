@@ -127,6 +127,7 @@ namespace NorleVo
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
 
@@ -134,9 +135,10 @@ namespace NorleVo
         {
             if (e.ClickedItem != null)
             {
-                // The chosen status comes from the menu item's Tag. Only the status changes;
-                // PageIndex is kept.
+                // The chosen status comes from the menu item's Tag, and the list starts again at
+                // page 1.
                 Status = SafeConvert.ToInt32(e.ClickedItem.Tag);
+                PageIndex = 1;
                 RefreshData();
             }
         }
@@ -219,6 +221,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }

@@ -110,8 +110,8 @@ namespace NorleVo
         private DevExpress.XtraGrid.Columns.GridColumn col_ProductModal;
 
         /// <summary>
-        /// Page numbers are 1-based. Every paging call and RefreshData read this, and it is reset
-        /// to 1 when the status changes or a key is entered.
+        /// Page numbers are 1-based. Every paging call and RefreshData read this, and a new search
+        /// (a status, Enter in the key box or the search button) resets it to 1.
         /// </summary>
         private int PageIndex = 1;
         private int RowCount = 0;
@@ -228,6 +228,7 @@ namespace NorleVo
         //刷新
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
         //查询条件

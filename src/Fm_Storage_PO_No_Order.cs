@@ -1061,6 +1061,7 @@ namespace NorleVo
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
 
