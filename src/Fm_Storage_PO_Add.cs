@@ -223,7 +223,11 @@ namespace NorleVo
                     if (gv.IsLastRow) break;
                     gv.MoveNext();
                 }
-
+                if (d.Rows.Count == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show("请选择订单行!");
+                    return;
+                }
 
                 NorleVo.AlneLix.InvStorageListObject VO = new AlneLix.InvStorageListObject();
                 VO.OrgID = SafeConvert.ToInt32(sEdt_Vendor.EditValue);
