@@ -18,7 +18,7 @@ using Xunit;
 
 namespace NorleVo.Tests
 {
-    /// <summary>Basic data (issue 9): the product catalogue, stopped products, the product pickers, barcode labels and BOMs,
+    /// <summary>Basic data: the product catalogue, stopped products, the product pickers, barcode labels and BOMs,
     /// each on products of a category of its own.</summary>
     [Collection("server")]
     public class ProductTests : IDisposable
