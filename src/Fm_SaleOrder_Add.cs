@@ -305,7 +305,7 @@ namespace NorleVo
                 while (true)
                 {
                     int FocusedRow = gv.FocusedRowHandle;
-                    int OrderID = SafeConvert.ToInt32(gv.GetRowCellValue(FocusedRow, "RecID"));
+                    int RecID = SafeConvert.ToInt32(gv.GetRowCellValue(FocusedRow, "RecID"));
                     int ProductID = SafeConvert.ToInt32(gv.GetRowCellValue(FocusedRow, "ProductID"));
                     string ProductName = gv.GetRowCellValue(FocusedRow, "ProductName").ToString();
                     string ProductCode = gv.GetRowCellValue(FocusedRow, "ProductCode").ToString();
@@ -318,7 +318,7 @@ namespace NorleVo
                     string Remark = gv.GetRowCellValue(FocusedRow, "Remark").ToString();
 
                     DataRow row = dt.Rows.Add();
-                    row["RecID"] = OrderID;
+                    row["RecID"] = RecID;
                     row["ProductID"] = ProductID;
                     row["ProductName"] = ProductName;
                     row["ProductCode"] = ProductCode;
