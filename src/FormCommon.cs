@@ -268,7 +268,7 @@ namespace NorleVo
                     long totalDownloadedByte = 0;
                     byte[] by = new byte[1024];
 
-                    int osize = st.Read(by, 0, (int)by.Length);
+                    int osize = st.Read(by, 0, by.Length);
                     while (osize > 0)
                     {
                         totalDownloadedByte = osize + totalDownloadedByte;
@@ -278,7 +278,7 @@ namespace NorleVo
                         {
                             prog.Value = (int)totalDownloadedByte;
                         }
-                        osize = st.Read(by, 0, (int)by.Length);
+                        osize = st.Read(by, 0, by.Length);
                     }
 
                     so.Close();
