@@ -290,7 +290,7 @@ namespace NorleVo
                     {
                         int NewParentSortID = Fm.SelProductSort;
                         // Stops a category from being made its own parent or moved under one of its descendants.
-                        if (NewParentSortID != SortID && !IsDescendantSort(SortID, NewParentSortID))
+                        if (NewParentSortID != SortID && !IsDescendantSort(NewParentSortID))
                         {
                             PSClient.ProductSortUpdateParentID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, SortID, NewParentSortID);
                             // The row is hidden before the reload, so the old position does not
@@ -308,34 +308,14 @@ namespace NorleVo
 
         }
 
-        private bool IsDescendantSort(int SortID, int CandidateID)
+        private bool IsDescendantSort(int CandidateID)
         {
-            DataTable dt = tl_Sort.DataSource as DataTable;
-            if (dt == null)
+            for (DevExpress.XtraTreeList.Nodes.TreeListNode node = tl_Sort.FindNodeByKeyID(CandidateID); node != null; node = node.ParentNode)
             {
-                return false;
-            }
-            int current = CandidateID;
-            for (int n = 0; n <= dt.Rows.Count && current != 0; n++)
-            {
-                if (current == SortID)
+                if (node == tl_Sort.FocusedNode)
                 {
                     return true;
                 }
-                DataRow parentRow = null;
-                foreach (DataRow row in dt.Rows)
-                {
-                    if (IxsaZo.Portal.Facilities.SafeConvert.ToInt32(row["SortID"]) == current)
-                    {
-                        parentRow = row;
-                        break;
-                    }
-                }
-                if (parentRow == null)
-                {
-                    return false;
-                }
-                current = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(parentRow["ParentSortID"]);
             }
             return false;
         }

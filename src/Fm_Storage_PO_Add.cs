@@ -223,6 +223,7 @@ namespace NorleVo
                     if (gv.IsLastRow) break;
                     gv.MoveNext();
                 }
+
                 if (d.Rows.Count == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("请选择订单行!");

@@ -62,6 +62,12 @@ namespace DevExpress.XtraTreeList.Nodes
 
         internal object Row { get; }
 
+        /// <summary>The node this one sits under (null for a root).</summary>
+        public TreeListNode ParentNode
+        {
+            get { return Parent as TreeListNode; }
+        }
+
         public bool Visible
         {
             get { return TreeView != null; }
