@@ -550,8 +550,9 @@ namespace NorleVo
                         // takes the update path.
                         OutboundListID = PSClient.InvOutboundListInsertAll(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, OutboundTypeID, 0, OutboundListSN, OrgID, OrgName, OutboundDate, Consignee, ConsigneePhone, ConsigneeAddress, TotalQuantity, TotalAmount, DealerID, Manager, MakeBillMan, 3, Remark, dtLines);
                     }
-                    // Here success only means that the service calls did not throw.
-                    flag = true;
+                    // Success means that the service took the list; a refusal shows its message.
+                    flag = x_return_status == "S";
+                    if (!flag) MessageBox.Show(x_return_mesg);
                 }
                 catch (Exception ex)
                 {

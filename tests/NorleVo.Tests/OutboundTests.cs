@@ -151,8 +151,18 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Outbound_editor_refuses_a_line_without_quantity_and_a_list_without_channel()
+        public void Outbound_editor_refuses_a_line_without_quantity_a_list_without_channel_and_one_submitted_meanwhile()
         {
+            int submitted = Draft(1, 3m);
+            using (Ui.AnswerMessages(messages))
+            using (Fm_Outbound_Sale_Edit e = new Fm_Outbound_Sale_Edit { OutboundTypeID = 39, OutboundListID = submitted })
+            {
+                e.Show();
+                Ui.Get<SearchLookUpEdit>(e, "slue_Dealer").EditValue = 1;
+                fixture.Store.Find("InvOutboundList", r => Equals(r["OutboundListID"], submitted))["Status"] = 2;
+                Ui.Click(e, "btnOK");
+                Assert.True(e.Visible);
+            }
             int before = fixture.Store["InvOutboundList"].Rows.Count;
             Open<Fm_Outbound_Other>("barButtonItem35", f =>
             {
@@ -169,7 +179,7 @@ namespace NorleVo.Tests
                 }))
                     Ui.ClickItem(f, "tsbAdd");
             });
-            Assert.Equal(new[] { "请选择销售渠道!", "请输入物料:不锈钢螺丝的出库数量" }, messages);
+            Assert.Equal(new[] { "出库单T" + submitted + "已提交，不能再修改或删除", "请选择销售渠道!", "请输入物料:不锈钢螺丝的出库数量" }, messages);
             Assert.Equal(before, fixture.Store["InvOutboundList"].Rows.Count);
         }
 
