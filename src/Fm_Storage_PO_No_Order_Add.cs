@@ -389,6 +389,9 @@ namespace NorleVo
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     DataRow bdr = dt.Rows[i];
+                    // A deleted line stays in the table until the changes are accepted; it has no
+                    // values to read and counts for nothing.
+                    if (bdr.RowState == DataRowState.Deleted) continue;
                     decimal bUnitPrice = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(bdr["UnitPrice"]);
                     decimal bQuantity2 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(bdr["Quantity"]);
                     totalAmount2 += bUnitPrice * bQuantity2;
@@ -591,8 +594,9 @@ namespace NorleVo
             slo.PONo = txt_PONo.Text;  // 订单编号
             slo.DeliverBillNo = txt_DeliverBillNo.Text;// 送货单编号
 
-            // The header totals are taken from the text boxes as shown. They are not recalculated
-            // from dtLines.
+            // The amount is the lines' total, which also covers lines added by barcode or deleted
+            // since the last cell edit. Writing it recalculates the amount due as well.
+            txt_Amount.Text = TotalAmount.ToString("0.00");
             slo.Amount = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_Amount.Text); // 金额
             slo.Discount = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_Discount.Text);// 折扣
             slo.ShouldPay = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(txt_ShouldPay.Text); // 应付
@@ -646,7 +650,8 @@ namespace NorleVo
                 StorageListID = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,
                                  slo, dtLines);
 
-                IsSuccess = true;
+                IsSuccess = x_return_status == "S";
+                if (!IsSuccess) MessageBox.Show(x_return_mesg);
 
             }
             catch (Exception e)

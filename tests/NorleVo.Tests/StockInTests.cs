@@ -79,7 +79,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void NoOrder_receipt_scanned_in_two_lines_is_saved_then_submitted_for_approval()
+        public void NoOrder_receipt_scanned_in_two_lines_is_saved_with_their_amount_edited_then_submitted_for_approval()
         {
             using (Ui.AnswerMessages(messages))
                 MainWindowTests.WithMain(main =>
@@ -95,12 +95,30 @@ namespace NorleVo.Tests
                     DataRow h = Receipt("T-NO-1");
                     Assert.Equal(new object[] { 1, 0, "南方电子公司", 34m }, new[] { h["Status"], h["HasOrder"], h["OrgName"], h["Quantity"] });
                     Assert.Equal(2, fixture.Store.Rows("InvStorageDetail", r => Equals(r["StorageListID"], h["StorageListID"])).Count);
+                    Assert.Equal(new object[] { 195m, 195m }, new[] { h["Amount"], h["ShouldPay"] });
+
+                    Form list = main.MdiChildren.OfType<Fm_Storage_PO_No_Order>().Single();
+                    GridView lv = Ui.Get<GridView>(list, "gv");
+                    lv.FocusedRowHandle = lv.LocateByValue(0, lv.Columns["StorageListSN"], h["StorageListSN"]);
+                    using (Ui.WhenShown<Fm_Storage_PO_No_Order_Add>(f =>
+                    {
+                        Scan(f, "6900000000011", 1, "5");
+                        GridView gv = Ui.Get<GridView>(f, "gv");
+                        gv.FocusedRowHandle = 1;
+                        Call(f, "ts_Oper_ItemClicked", null, new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(f, "tsb_Delete")));
+                        gv.SetRowCellValue(0, "Quantity", 35m);
+                        Assert.Equal("20.00", Ui.Get<Control>(f, "txt_Amount").Text);
+                        Ui.Click(f, "btnOK");
+                    }))
+                        Ui.ClickItem(list, "tsbEdit");
+                    Assert.Equal(new object[] { 40m, 20m }, new[] { h["Quantity"], h["Amount"] });
+                    Assert.Equal(2, fixture.Store.Rows("InvStorageDetail", r => Equals(r["StorageListID"], h["StorageListID"])).Count);
 
                     Submit(main, typeof(Fm_Storage_PO_No_Order), (string)h["StorageListSN"]);
                     Assert.Equal(2, h["Status"]);
                     Assert.Equal("Fm_Storage_PO_No_Order_Exam", PendingForm(h));
                 });
-            Assert.Equal(new[] { "保存成功!", "您确认提交当前入库单吗？" }, messages);
+            Assert.Equal(new[] { "保存成功!", "保存成功!", "您确认提交当前入库单吗？" }, messages);
         }
 
         [Fact]
@@ -135,8 +153,15 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Editor_refuses_a_receipt_without_lines_and_a_line_without_quantity()
+        public void Editor_refuses_a_receipt_without_lines_a_line_without_quantity_and_a_submitted_receipt()
         {
+            using (Ui.AnswerMessages(messages))
+            using (Fm_Storage_PO_No_Order_Add f = new Fm_Storage_PO_No_Order_Add { StorageTypeID = 11, StorageListID = 2 })
+            {
+                f.Show();
+                Ui.Click(f, "btnOK");
+                Assert.True(f.Visible);
+            }
             using (Ui.AnswerMessages(messages))
             using (Fm_Storage_PO_No_Order_Add f = new Fm_Storage_PO_No_Order_Add { StorageTypeID = 11 })
             {
@@ -150,7 +175,7 @@ namespace NorleVo.Tests
                 Ui.Click(f, "btnOK");
                 Assert.True(f.Visible);
             }
-            Assert.Equal(new[] { "您没有添加入库单行!", "请输入物料:不锈钢螺丝的入库数量" }, messages);
+            Assert.Equal(new[] { "入库单已提交，不能修改", "您没有添加入库单行!", "请输入物料:不锈钢螺丝的入库数量" }, messages);
         }
     }
 }
