@@ -105,6 +105,11 @@ namespace NorleVo
             if (returnValue == DialogResult.OK)
             {
                 PSClient.CustomerServiceReceive(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iID, CurrentUserID, InputRemark);
+                if (x_return_status == "F")
+                {
+                    ShowMsg(x_return_mesg);
+                    return;
+                }
                 PSClient.CustomerServiceLogAdd(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, iID, "维修接收", InputRemark); //添加操作日志
 
                 MessageBox.Show("接收完成");

@@ -132,7 +132,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Receiving_finds_a_case_by_keyword_and_takes_it_with_a_remark_into_the_log()
+        public void Receiving_finds_a_case_by_keyword_and_takes_it_with_a_remark_into_the_log_but_not_one_received_meanwhile()
         {
             int id = Case(1), other = Case(1);
             Open<Fm_CutomerService_NeedReceive>("barButtonItem27", f =>
@@ -144,11 +144,20 @@ namespace NorleVo.Tests
                 using (Ui.WhenShown<Fm_InputQuery_M>(q => { Ui.Get<MemoEdit>(q, "txt_Input").Text = "包装完好"; Ui.Click(q, "btnOK"); }))
                     Ui.ClickItem(f, "tsb_Receive");
                 Assert.False(Focus(f, id));
+
+                Ui.Get<ToolStripTextBox>(f, "tsb_Key").Text = "T" + other;
+                Ui.ClickItem(f, "tsb_Query");
+                Assert.True(Focus(f, other));
+                Assert.Equal(1, Row(other)["State"]);
+                Row(other)["State"] = 2;
+                using (Ui.WhenShown<Fm_InputQuery_M>(q => Ui.Click(q, "btnOK")))
+                    Ui.ClickItem(f, "tsb_Receive");
             });
-            Assert.Equal(new[] { "接收完成" }, messages);
-            Assert.Equal(new object[] { 2, 1, 1 }, new[] { Row(id)["State"], Row(id)["AdminUserID"], Row(other)["State"] });
+            Assert.Equal(new[] { "接收完成", "售后服务单T" + other + "不是待接收状态" }, messages);
+            Assert.Equal(new object[] { 2, 1 }, new[] { Row(id)["State"], Row(id)["AdminUserID"] });
             DataRow log = Assert.Single(fixture.Store.Rows("CustomerServiceLog", r => Equals(r["ServiceID"], id)));
             Assert.Equal(new object[] { "维修接收", "包装完好", "系统管理员" }, new[] { log["Operate"], log["Remark"], log["UserName"] });
+            Assert.Empty(fixture.Store.Rows("CustomerServiceLog", r => Equals(r["ServiceID"], other)));
         }
 
         [Fact]
