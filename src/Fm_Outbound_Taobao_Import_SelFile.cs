@@ -550,6 +550,12 @@ namespace NorleVo
             int whsCode = 0;
             // The value returned here is the key passed to the freight update below.
             int details = PSClient.InvOutboundListInsertAll(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, voucherID, whsCode, objectID, customerID, str3, samllDateTimeValue, str5, str6, str8, num3, orderAmount, num, "", checkUserName, 2, remark, table);
+            // A refused order is reported and left out; it gets no freight record.
+            if (x_return_status != "S")
+            {
+                MessageBox.Show(string.Format("订单:{0}导入失败：{1}", objectID, x_return_mesg));
+                return;
+            }
             // The freight record is written only when the export has a freight number.
             if (freightSN.Trim() != "")
             {
