@@ -253,6 +253,11 @@ namespace NorleVo
                     if (dr1 == DialogResult.OK)
                     {
                         PSClient.ProductSortDelete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, SortID);
+                        if (x_return_status != "S")
+                        {
+                            MessageBox.Show(x_return_mesg);
+                            return;
+                        }
                         // Hides the deleted row in place instead of reloading the table.
                         tl_Sort.FocusedNode.Visible = false;
                     }
