@@ -91,7 +91,7 @@ namespace NorleVo
                     this.pb1.Left = (this.Width - this.pb1.Width) / 2;
                     FormCommon.DownloadFile(path, localFile, this.pb1);
                     #endregion
-                    MessageBox.Show(string.Format("文件已保存到:{0}", localFile));
+                    MessageBox.Show(System.IO.File.Exists(localFile) ? string.Format("文件已保存到:{0}", localFile) : "下载失败");
                 }
             }
         }

@@ -224,7 +224,7 @@ namespace NorleVo
                     this.pb1.Top = (this.Height - this.pb1.Height) / 2;
                     this.pb1.Left = (this.Width - this.pb1.Width) / 2;
                     FormCommon.DownloadFile(f, fileName, this.pb1);
-                    MessageBox.Show(string.Format("文件已保存到:{0}", fileName));
+                    MessageBox.Show(System.IO.File.Exists(fileName) ? string.Format("文件已保存到:{0}", fileName) : "下载失败");
                 }
             }
         }

@@ -253,6 +253,7 @@ namespace NorleVo
                     prog.Visible = true;
                     prog.BringToFront();
                 }
+                System.IO.Stream so = null;
                 try
                 {
                     HttpWebRequest Myrq = (HttpWebRequest)HttpWebRequest.Create(URL);
@@ -264,7 +265,7 @@ namespace NorleVo
                         prog.Maximum = (int)totalBytes;
                     }
                     Stream st = myrp.GetResponseStream();
-                    System.IO.Stream so = new System.IO.FileStream(filename, System.IO.FileMode.Create);
+                    so = new System.IO.FileStream(filename, System.IO.FileMode.Create);
                     long totalDownloadedByte = 0;
                     byte[] by = new byte[1024];
 
@@ -287,6 +288,13 @@ namespace NorleVo
                 catch (Exception e)
                 {
                     string errorMessage = e.Message;
+                    // A broken download leaves no partial file: the callers tell a failure by the
+                    // file's absence.
+                    if (so != null)
+                    {
+                        so.Close();
+                        File.Delete(filename);
+                    }
                 }
             }
             finally

@@ -5,6 +5,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
@@ -108,7 +109,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Request_names_a_custom_field_adds_a_PO_with_lines_and_an_attachment_then_edits_it()
+        public void Request_names_a_custom_field_adds_a_PO_with_lines_and_an_attachment_downloads_it_then_edits_it()
         {
             string file = Path.Combine(Path.GetTempPath(), "报价单" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(file, "报价 100");
@@ -157,6 +158,18 @@ namespace NorleVo.Tests
                 Assert.Equal(Path.GetFileName(file), attachment["FileTitle"]);
                 using (WebClient web = new WebClient())
                     Assert.Equal("报价 100", web.DownloadString((string)attachment["FilePath"]));
+                string url = (string)attachment["FilePath"], kept = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt"),
+                    missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+                int shown = messages.Count;
+                Ui.Get<GridView>(f, "gv3").FocusedRowHandle = 0;
+                foreach (string local in new[] { kept, missing })
+                {
+                    if (local == missing) File.Delete(Path.Combine(Store.UpFilesDir, Uri.UnescapeDataString(url.Substring(url.IndexOf("/UpFiles/") + 9))));
+                    using (Ui.AnswerFileDialog(local))
+                        f.GetType().GetMethod("ribe_DownLoad_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
+                }
+                Assert.Equal(new[] { "文件已保存到:" + kept, "下载失败" }, messages.Skip(shown));
+                Assert.Equal("报价 100", File.ReadAllText(kept));
 
                 using (Ui.WhenShown<Fm_PO_Request_Edit>(d =>
                 {
