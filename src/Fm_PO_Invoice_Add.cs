@@ -144,6 +144,11 @@ namespace NorleVo
                 // The whole table, with ticked and unticked rows alike, is sent together with the
                 // header.
                 int isOk = PSClient.FinPoInvoiceEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, Obj, dt);
+                if (x_return_status != "S")
+                {
+                    ShowMsg(x_return_mesg);
+                    return;
+                }
             }
             catch (Exception ex)
             {

@@ -125,7 +125,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Invoice_editor_refuses_a_save_without_supplier_number_date_or_ticked_line()
+        public void Invoice_editor_refuses_a_save_without_supplier_number_date_or_ticked_line_and_shows_the_refusal_of_a_date_that_is_none()
         {
             using (Ui.AnswerMessages(messages))
             using (Fm_PO_Invoice_Add f = new Fm_PO_Invoice_Add())
@@ -138,9 +138,13 @@ namespace NorleVo.Tests
                 Ui.Click(f, "btnOK");
                 Ui.Get<DateEdit>(f, "dt_InvoiceDate").EditValue = new DateTime(2026, 12, 10);
                 Ui.Click(f, "btnOK");
+                GridView gv = Ui.Get<GridView>(f, "gv");
+                gv.SetRowCellValue(Focus(gv, "PO_LINE_ID", 1), "IsSel", true);
+                Ui.Get<DateEdit>(f, "dt_InvoiceDate").Text = "2026-12-40";
+                Ui.Click(f, "btnOK");
                 Assert.True(f.Visible);
             }
-            Assert.Equal(new[] { "请选择供应商!", "请输入发票号!", "请输入发票日期!", "请选择订单行!" }, messages);
+            Assert.Equal(new[] { "请选择供应商!", "请输入发票号!", "请输入发票日期!", "请选择订单行!", "请输入发票日期!" }, messages);
             Assert.Null(fixture.Store.Find("FinPoInvoice", r => Equals(r["InvoiceNo"], "T-INV-NONE")));
         }
 
