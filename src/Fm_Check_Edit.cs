@@ -257,7 +257,7 @@ namespace NorleVo
             if (SaveData(TotalQuantity, TotalAmount, dtLines))
             {
                 MessageBox.Show("保存成功!");
-                // The caller sees OK only after the service call returned without an exception.
+                // The caller sees OK only after the service took the stocktake.
                 DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -411,7 +411,8 @@ namespace NorleVo
                 PSClient.InvCheckEdit(out x_return_status, out x_return_mesg,FormCommon.VerifyCode,CheckID,
                     "", StorageID,
                     CheckDate,CheckTitle, Manager, MakeBillMan, Remark,dtLines);
-                blResult = true;
+                blResult = x_return_status == "S";
+                if (!blResult) MessageBox.Show(x_return_mesg);
 
             }
             catch (Exception ex)

@@ -1149,9 +1149,9 @@ namespace NorleVo
                     PSClient.InvStorageDetailDeleteMulti(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, MoveID, delDetail);
                 }
                 PSClient.InvMoveEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, MoveID, "", SourceStorageID, DestStorageID, MoveDate, MoveSN, Manager, JBR, Remark, dtLines);
-                // bSuccess means only that neither service call threw; the returned status and
-                // message are not read here.
-                bSuccess = true;
+                // bSuccess means that the service took the transfer; a refusal shows its message.
+                bSuccess = x_return_status == "S";
+                if (!bSuccess) ShowMsg(x_return_mesg);
             }
             catch (Exception ex)
             {

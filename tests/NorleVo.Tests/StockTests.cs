@@ -71,7 +71,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void CheckApply_adds_a_stocktake_of_counted_lines_edits_it_and_submits_it_for_approval()
+        public void CheckApply_adds_a_stocktake_of_counted_lines_edits_it_not_once_submitted_elsewhere_and_submits_it_for_approval()
         {
             decimal book = 0;
             Open<Fm_Check_Apply>("barButtonItem66", f =>
@@ -103,6 +103,16 @@ namespace NorleVo.Tests
                 Assert.Equal(new[] { -1m }, Lines("InvCheckDetail", "CheckID", id, "Quantity"));
                 Assert.Equal(receiptLines, fixture.Store["InvStorageDetail"].Rows.Count);
 
+                Document("InvCheck", "CheckID", id)["Status"] = 2;
+                Tool<Fm_Check_Edit>(f, "tsb_Edit", d =>
+                {
+                    Ui.Click(d, "btnOK");
+                    Assert.True(d.Visible);
+                    d.Close();
+                });
+                Assert.Equal("盘点单已提交，不能修改", messages.Last());
+                Document("InvCheck", "CheckID", id)["Status"] = 1;
+
                 Ui.ClickTool(f, "tsb_Submit");
                 Assert.Equal(2, Document("InvCheck", "CheckID", id)["Status"]);
                 Assert.True(gv.LocateByValue(0, gv.Columns["CheckID"], id) < 0);
@@ -110,7 +120,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void MoveApply_takes_no_more_than_the_stock_refuses_one_warehouse_for_both_sides_then_saves_a_transfer_and_submits_it()
+        public void MoveApply_takes_no_more_than_the_stock_refuses_one_warehouse_for_both_sides_then_saves_a_transfer_not_edited_once_submitted_elsewhere_and_submits_it()
         {
             Open<Fm_Move_Apply>("barButtonItem62", f =>
             {
@@ -134,6 +144,16 @@ namespace NorleVo.Tests
                 DataRow move = Document("InvMove", "MoveID", id);
                 Assert.Equal(new object[] { 1, 2, "王五", 1 }, new[] { move["SourceStorageID"], move["DestStorageID"], move["Manager"], move["Status"] });
                 Assert.Equal(new[] { 30m, 4m }, Lines("InvMoveDetail", "MoveID", id, "Quantity"));
+
+                move["Status"] = 2;
+                Tool<Fm_Move_Edit>(f, "tsb_Edit", d =>
+                {
+                    Ui.Click(d, "btnOK");
+                    Assert.True(d.Visible);
+                    d.Close();
+                });
+                Assert.Equal("调拨单已提交，不能修改", messages.Last());
+                move["Status"] = 1;
 
                 Ui.ClickTool(f, "tsb_Submit");
                 Assert.Equal(2, move["Status"]);
