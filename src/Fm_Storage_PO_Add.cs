@@ -255,6 +255,11 @@ namespace NorleVo
                 VO.AddDate = DateTime.Now;
                 // The value returned by the save call is passed to the file upload below.
                 int i = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, VO, d);
+                if (x_return_status != "S")
+                {
+                    System.Windows.Forms.MessageBox.Show(x_return_mesg);
+                    return;
+                }
                 // FileName is only non-empty after a file has been picked in the open dialog.
                 if (this.OPD.FileName != "")
                 {
