@@ -403,9 +403,14 @@ namespace NorleVo
                 // The header and lines are saved first, and WL_MainID takes the returned ID. This
                 // lets a new order have its ID before the queued detail deletions are sent.
                 WL_MainID = PSClient.WlMainEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, wo, dtLines);
+                if (x_return_status != "S")
+                {
+                    MessageBox.Show(x_return_mesg);
+                    return false;
+                }
 
-                // Deletions are sent only after the edit call returns without throwing. If that
-                // call throws, nothing is deleted and the method returns false.
+                // Deletions are sent only after the edit call succeeds. If that call throws or is
+                // refused, nothing is deleted and the method returns false.
                 if (delList.Count > 0)
                 {
                     string delIDs = "";

@@ -135,13 +135,24 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Planned_delivery_refuses_to_delete_a_work_order_whose_material_is_issued()
+        public void Planned_delivery_refuses_to_delete_a_work_order_whose_material_is_issued_and_to_save_one_deleted_meanwhile()
         {
-            int issued = WorkOrder("GD-DEL-1", 1), planned = WorkOrder("GD-DEL-2", 1);
+            int issued = WorkOrder("GD-DEL-1", 1), planned = WorkOrder("GD-DEL-2", 1), gone = WorkOrder("GD-DEL-3", 1);
             Issue(issued);
             List<Fm_WL_Planned_Delivery>("barButtonItem93", list =>
             {
                 GridView gv = Ui.Get<GridView>(list, "gv");
+                Focus(gv, "WL_MainID", gone);
+                Dialog<Fm_WL_Planned_Delivery_Add>(() => Ui.ClickTool(list, "tsbEdit"), f =>
+                {
+                    string status, mesg;
+                    FormCommon.GetServiceClient().WlMainDelete(out status, out mesg, FormCommon.VerifyCode, gone);
+                    Ui.Click(f, "btnOK");
+                    Assert.True(f.Visible);
+                    f.Close();
+                });
+                Assert.Equal(new[] { "工单不存在" }, messages);
+                messages.Clear();
                 foreach (int id in new[] { issued, planned })
                 {
                     Focus(gv, "WL_MainID", id);
